@@ -499,6 +499,21 @@ public partial class Book : MonoBehaviour
     }
 
     /// <summary>
+    /// The fold of the turning page: the line through t0, halfway from the dragged corner c to the
+    /// book's corner, at right angles to the way between them. t1 is where the fold meets the
+    /// bottom edge, kept on the corner's side of the spine. Returns the fold's angle in degrees.
+    /// </summary>
+    private float Calc_T0_T1_Angle(Vector3 c, Vector3 bookCorner, out Vector3 t1)
+    {
+        Vector3 t0 = (c + bookCorner) / 2;
+        float T0_CORNER_dy = bookCorner.y - t0.y;
+        float T0_CORNER_dx = bookCorner.x - t0.x;
+        float t1_x = t0.x - T0_CORNER_dy * T0_CORNER_dy / T0_CORNER_dx;
+        t1 = new Vector3(normalizeT1X(t1_x, bookCorner, sb), bookCorner.y, 0);
+        return Mathf.Atan2(t0.y - t1.y, t0.x - t1.x) * Mathf.Rad2Deg;
+    }
+
+    /// <summary>
     /// Pulls the follow point into the area a real page could reach: first within radius1 of the
     /// spine foot, then within radius2 of the spine head. It also overwrites f.
     /// </summary>

@@ -1,0 +1,5 @@
+public enum SetHandPos1
+{
+	Empty,
+	Full
+}
