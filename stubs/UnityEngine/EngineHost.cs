@@ -13,6 +13,8 @@ namespace UnityEngine
 	{
 		public const float FrameTime = 1f / 30f;
 		public static Action<string> SceneBuilder;
+		/// <summary>The exceptions that scripts threw; as in the player, each is logged and the frame goes on.</summary>
+		public static readonly List<Exception> Errors = new List<Exception> ();
 		public static string SceneName { get; private set; }
 
 		internal static readonly List<GameObject> roots = new List<GameObject> ();
@@ -29,6 +31,12 @@ namespace UnityEngine
 			public object wait;
 			public bool done;
 		}
+
+		/// <summary>Every object in the world, active or not, for a host to look through.</summary>
+		public static IEnumerable<GameObject> Objects { get { return AllObjects (); } }
+		public static IReadOnlyList<Component> ComponentsOf (GameObject go) { return go.components; }
+		/// <summary>Calls a script's method by name, as a button, a tap or the physics would; false when it has none.</summary>
+		public static bool Call (Component script, string method, object value = null) { return script.Call (method, value); }
 
 		internal static IEnumerable<GameObject> AllObjects ()
 		{
@@ -67,6 +75,24 @@ namespace UnityEngine
 			Time.timeScale = 1;
 			SceneBuilder?.Invoke (name);
 		}
+		/// <summary>Starts a newly loaded scene: its roots become active together, so that every
+		/// object can be found from the first Awake on; then each wakes in turn.</summary>
+		public static void Activate (IList<GameObject> sceneRoots)
+		{
+			foreach (GameObject go in sceneRoots)
+				go.active = true;
+			foreach (GameObject go in sceneRoots)
+				go.WakeTree ();
+		}
+
+		/// <summary>Takes an inactive, unstarted object out of the world as a prefab: it never runs and
+		/// is found by no search, and Instantiate makes active, running copies of it.</summary>
+		public static void MakePrefab (GameObject go)
+		{
+			roots.Remove (go);
+			go.active = true;
+		}
+
 		internal static void RequestScene (string name) { pendingScene = name; }
 
 		/// <summary>Forgets every object, timer and routine, as a new start of the player does.</summary>
@@ -78,6 +104,7 @@ namespace UnityEngine
 			behaviours.Clear ();
 			routines.Clear ();
 			timers.Clear ();
+			Errors.Clear ();
 			pendingScene = null;
 			Time.time = 0;
 			Time.timeScale = 1;
@@ -105,11 +132,11 @@ namespace UnityEngine
 					b.CallIfPresent ("Update");
 			foreach (var t in timers.Where (t => t.at <= Time.time).ToList ()) {
 				timers.Remove (t);
-				t.act ();
+				Guard (t.act);
 			}
 			foreach (Routine r in routines.ToArray ())
 				if (!r.done && Ready (r))
-					Step (r);
+					Guard (() => Step (r));
 			routines.RemoveAll (r => r.done);
 			behaviours.RemoveAll (b => b.destroyed);
 			if (pendingScene != null) {
@@ -131,12 +158,23 @@ namespace UnityEngine
 			}
 		}
 
+		internal static void Guard (Action act)
+		{
+			try {
+				act ();
+			} catch (Exception e) {
+				Exception inner = e is TargetInvocationException t ? t.InnerException : e;
+				Errors.Add (inner);
+				Debug.LogError (inner.GetType ().Name + ": " + inner.Message + "\n" + inner.StackTrace);
+			}
+		}
+
 		internal static Routine Start (MonoBehaviour owner, IEnumerator body, string name)
 		{
 			var r = new Routine { owner = owner, name = name };
 			r.stack.Push (body);
 			routines.Add (r);
-			Step (r);
+			Guard (() => Step (r));
 			return r;
 		}
 
@@ -147,7 +185,14 @@ namespace UnityEngine
 				if (r.done)
 					return;
 				IEnumerator top = r.stack.Peek ();
-				if (!top.MoveNext ()) {
+				bool more;
+				try {
+					more = top.MoveNext ();
+				} catch {
+					r.done = true;
+					throw;
+				}
+				if (!more) {
 					r.stack.Pop ();
 					continue;
 				}

@@ -38,7 +38,7 @@ namespace UnityEngine
 		{
 			GameObject source = original as GameObject ?? ((Component)original).gameObject;
 			var map = new Dictionary<Object, Object> ();
-			GameObject copy = source.CloneTree (map, source.transform.parent);
+			GameObject copy = source.CloneTree (map, null);
 			copy.name = source.name + "(Clone)";
 			foreach (var pair in map)
 				if (pair.Value is Component c)
@@ -310,7 +310,7 @@ namespace UnityEngine
 		internal void CallIfPresent (string method)
 		{
 			if (this is MonoBehaviour)
-				Call (method, null);
+				EngineHost.Guard (() => Call (method, null));
 		}
 	}
 }
