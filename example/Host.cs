@@ -53,16 +53,19 @@ public static class Host
 		EngineHost.Activate (roots);
 	}
 
-	/// <summary>The object at a path of names from a root, active or not; null when there is none.</summary>
+	/// <summary>The object at a path of names from a root, active or not; null when there is none.
+	/// A name ending in * stands for the first one that starts so.</summary>
 	public static GameObject Find (string path)
 	{
+		IEnumerable<Transform> found = EngineHost.Objects.Where (o => o.transform.parent == null).Select (o => o.transform);
 		string[] names = path.Split ('/');
-		foreach (GameObject go in EngineHost.Objects.Where (o => o.transform.parent == null && o.name == names [0])) {
-			Transform t = names.Length == 1 ? go.transform : go.transform.Find (string.Join ("/", names.Skip (1)));
-			if (t != null)
-				return t.gameObject;
+		for (int i = 0; i < names.Length; i++) {
+			string name = names [i];
+			found = found.Where (t => name.EndsWith ("*") ? t.name.StartsWith (name.TrimEnd ('*')) : t.name == name);
+			if (i < names.Length - 1)
+				found = found.SelectMany (t => t.Cast<Transform> ());
 		}
-		return null;
+		return found.FirstOrDefault ()?.gameObject;
 	}
 
 	/// <summary>The object at the path, made with the engine's common parts where it is missing,

@@ -188,6 +188,12 @@ public static class Scenes
 		ui.Pause_Prompt = Find ("Canvas/Pause_Prompt");
 		ui.PurchaseFail_prompt = Find ("Canvas/PurchaseFail_prompt");
 
+		ui.Tutorial_Prompt = Obj ("Canvas/Tutorial_Prompt", false);
+		foreach (string part in new[] { "Tutorial_Text", "Tutorial_Arrow", "Tutorial_BlackImage", "Tutorail_Bg", "Tutorial_Box", "Tutorial_Tap_Btn" })
+			typeof (UIManager).GetField (part).SetValue (ui, Obj ("Canvas/Tutorial_Prompt/" + part));
+		ui.Total_Coin_Text = Obj ("Canvas/GameDetails/Total_Coin_Text");
+		ui.Coin_Image = Part<Image> ("Canvas/GameDetails/Coin_Image");
+
 		AccessVariables level = Add<AccessVariables> ("PositionController");
 		Add<PositionController> ("PositionController");
 		HideItems kitchen = Add<HideItems> ("PositionController");
@@ -258,7 +264,7 @@ public static class Scenes
 			customer.Order1 = Obj (path + "/Order/Dish");
 			Obj (path + "/Order/Dish").AddComponent<ShowRecipe> ();
 			customer.Customer = Obj (path + "/Body");
-			customer.Customer.AddComponent<CustomerAnimation> ().Character = Enumerable.Range (0, 10).Select (c => new Sprite { name = "Face_" + c }).ToList ();
+			customer.Customer.AddComponent<CustomerAnimation> ().Character = Enumerable.Range (0, 13).Select (c => new Sprite { name = "Face_" + c }).ToList ();
 			customer.Waiting_Time = Obj (path + "/Waiting_Time");
 			Obj (path + "/Tick");
 			return customer.gameObject;
