@@ -16,10 +16,24 @@ public static class Host
 	static readonly List<GameObject> prefabs = new List<GameObject> ();
 	static GameObject placeholders;
 
-	/// <summary>Starts the player at a scene, keeping PlayerPrefs in the given file.</summary>
+	static Dictionary<FieldInfo, object> statics;
+
+	/// <summary>Starts the player at a scene, keeping PlayerPrefs in the given file. As in a new
+	/// process, every static field of the game and its plug-ins starts from its first value.</summary>
 	public static void Start (string scene, string prefsPath = "PlayerPrefs.txt")
 	{
+		var fields = new[] { typeof (MainMenu).Assembly, typeof (EngineHost).Assembly }.SelectMany (a => a.GetTypes ())
+			.Where (t => !t.ContainsGenericParameters)
+			.SelectMany (t => t.GetFields (BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+			.Where (f => !f.IsInitOnly && !f.IsLiteral);
+		if (statics == null)
+			statics = fields.ToDictionary (f => f, f => f.GetValue (null));
+		foreach (var field in statics)
+			field.Key.SetValue (null, field.Value);
 		EngineHost.Reset ();
+		// A level started straight away, with no level chosen on the map, is the first one
+		if (scene == "WorkStart")
+			AccessVariables.LevelValue = 1;
 		PlayerPrefs.FilePath = prefsPath;
 		EngineHost.SceneBuilder = Build;
 		EngineHost.LoadScene (scene);

@@ -13,8 +13,6 @@ public static class Program
 	{
 		string scene = args.FirstOrDefault (a => !File.Exists (a)) ?? "MainMenu";
 		string file = args.FirstOrDefault (File.Exists);
-		if (scene == "WorkStart" && AccessVariables.LevelValue == 0)
-			AccessVariables.LevelValue = 1;
 		Host.Start (scene);
 		EngineHost.RunFrames (1);
 		TextReader input = file == null ? Console.In : new StreamReader (file);

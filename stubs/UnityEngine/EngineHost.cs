@@ -105,6 +105,7 @@ namespace UnityEngine
 			routines.Clear ();
 			timers.Clear ();
 			Errors.Clear ();
+			AudioSource.Played.Clear ();
 			pendingScene = null;
 			Time.time = 0;
 			Time.timeScale = 1;

@@ -10,7 +10,7 @@ namespace UnityEngine
 {
 	public class Object
 	{
-		public string name;
+		public virtual string name { get; set; }
 		internal bool destroyed;
 
 		public static bool operator == (Object a, Object b)
@@ -110,7 +110,6 @@ namespace UnityEngine
 		internal void Attach (Component c)
 		{
 			c.gameObject = this;
-			c.name = name;
 			components.Add (c);
 		}
 
@@ -212,6 +211,7 @@ namespace UnityEngine
 	public class Component : Object
 	{
 		public GameObject gameObject { get; internal set; }
+		public override string name { get { return gameObject.name; } set { gameObject.name = value; } }
 		public Transform transform { get { return gameObject.transform; } }
 		public string tag { get { return gameObject.tag; } set { gameObject.tag = value; } }
 		public Animation animation { get { return gameObject.GetComponent<Animation> (); } }
