@@ -130,10 +130,16 @@ public static class Scenes
 		store.dynascrooll.scrollRect = store.dynascrooll.gameObject.AddComponent<ScrollRect> ();
 		GameObject List (string name, string slot, int count)
 		{
-			GameObject list = Obj ("Canvas/MachineStore_Prompt/Panel/Scroll/" + name, false);
+			GameObject list = Obj ("Canvas/MachineStore_Prompt/Panel/Scroll/" + name);
 			for (int i = 0; i < count; i++) {
 				GameObject item = Obj ("Canvas/MachineStore_Prompt/Panel/Scroll/" + name + "/" + slot + i);
-				item.AddComponent<MachinePurchased> ();
+				MachinePurchased product = item.AddComponent<MachinePurchased> ();
+				product.Sprite_Coin = new Sprite { name = "Coin" };
+				product.Sprite_Gems = new Sprite { name = "Gem" };
+				product.Currency_Image = Part<Image> ("Canvas/MachineStore_Prompt/Panel/Scroll/" + name + "/" + slot + i + "/Currency");
+				product.Currency_Image.sprite = product.Sprite_Coin;
+				product.CardImage = Obj ("Canvas/MachineStore_Prompt/Panel/Scroll/" + name + "/" + slot + i + "/Card");
+				product.CardImage.GetComponent<Image> ().sprite = new Sprite { name = "1" };
 				item.AddComponent<ColliderTest> ();
 				Obj (item.transform.parent.name.Insert (0, "Canvas/MachineStore_Prompt/Panel/Scroll/") + "/" + slot + i + "/Sub_Prompt");
 			}
@@ -145,8 +151,11 @@ public static class Scenes
 		store.PremimumStore_List = List ("Premium", "Primimum_", 29);
 		store.BoosterStore_List = List ("Boosters", "Booster_", 6);
 		store.CoinStore_List = List ("Coins", "Package_", 14);
-		store.Utensil_Desc = Obj ("Canvas/MachineStore_Prompt/Panel/Utensil_Desc", false);
-		store.Utensil_Desc.AddComponent<StoreDescHandler> ();
+		// The descriptions are saved active: they wake with the store, which then hides them
+		store.Utensil_Desc = Add<StoreDescHandler> ("Canvas/MachineStore_Prompt/Panel/Utensil_Desc").gameObject;
+		store.Food_Desc = Add<StoreDescHandler> ("Canvas/MachineStore_Prompt/Panel/Food_Desc").gameObject;
+		store.Card_Coin_Desc = Add<StoreDescHandler> ("Canvas/MachineStore_Prompt/Panel/Card_Coin_Desc").gameObject;
+		store.Primium_Booster_Desc = Add<StoreDescHandler> ("Canvas/MachineStore_Prompt/Panel/Primium_Booster_Desc").gameObject;
 	}
 
 	static void Santa ()

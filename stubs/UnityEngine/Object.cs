@@ -88,17 +88,19 @@ namespace UnityEngine
 				Broadcast (value);
 		}
 
-		// Awake/OnEnable or OnDisable for every script below this object whose activity changed.
+		// OnDisable, or Awake then OnEnable, for every script below this object whose activity
+		// changed: the whole subtree wakes before any of it is enabled.
 		internal void Broadcast (bool on)
 		{
 			if (!on)
 				EngineHost.StopCoroutinesOn (this);
-			foreach (Component c in components.ToArray ())
-				if (c is Behaviour b)
-					b.ActiveChanged (on);
-			foreach (Transform child in transform.children.ToArray ())
-				if (child.gameObject.active)
-					child.gameObject.Broadcast (on);
+			var scripts = new List<Behaviour> ();
+			Collect (scripts, true);
+			foreach (Behaviour b in scripts.Where (b => b.activeSubtree (this)))
+				if (on)
+					b.Wake ();
+			foreach (Behaviour b in scripts.Where (b => b.activeSubtree (this)))
+				b.ActiveChanged (on);
 		}
 
 		internal void WakeTree ()
@@ -131,7 +133,7 @@ namespace UnityEngine
 			Collect (found, includeInactive);
 			return found.ToArray ();
 		}
-		void Collect<T> (List<T> found, bool includeInactive)
+		internal void Collect<T> (List<T> found, bool includeInactive)
 		{
 			if (!includeInactive && !activeInHierarchy)
 				return;
@@ -295,15 +297,30 @@ namespace UnityEngine
 		}
 		public bool isActiveAndEnabled { get { return isEnabled && gameObject.activeInHierarchy; } }
 
+		// Whether the objects from this script's up to the given one, that one left out, are all active.
+		internal bool activeSubtree (GameObject top)
+		{
+			for (Transform t = transform; t.gameObject != (object)top; t = t.parent)
+				if (!t.gameObject.active)
+					return false;
+			return true;
+		}
+
+		internal void Wake ()
+		{
+			if (awoken || destroyed)
+				return;
+			awoken = true;
+			if (this is MonoBehaviour)
+				EngineHost.behaviours.Add (this);
+			CallIfPresent ("Awake");
+		}
+
 		internal void ActiveChanged (bool on)
 		{
-			if (on && !awoken) {
-				awoken = true;
-				if (this is MonoBehaviour)
-					EngineHost.behaviours.Add (this);
-				CallIfPresent ("Awake");
-			}
-			if (isEnabled && !destroyed)
+			if (on)
+				Wake ();
+			if (isEnabled && !destroyed && gameObject.components.Contains (this))
 				CallIfPresent (on ? "OnEnable" : "OnDisable");
 		}
 
