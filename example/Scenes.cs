@@ -107,7 +107,8 @@ public static class Scenes
 		daily.Reward_Cards = Prefab ("Reward_Cards");
 		daily.Reward_Cards.AddComponent<SetDailyRewardValues> ();
 
-		menu.Achivement_Prompt = Obj ("Canvas/Achivement_Prompt", false);
+		// Saved active, so that the achievements count what is pending while the title plays; the title hides it
+		menu.Achivement_Prompt = Obj ("Canvas/Achivement_Prompt");
 		AchivementScrollView achivements = menu.Achivement_Prompt.AddComponent<AchivementScrollView> ();
 		achivements.noOfItems = 18;
 		achivements.gridLayout = Add<GridLayoutGroup> ("Canvas/Achivement_Prompt/Scroll/Grid");
@@ -115,6 +116,24 @@ public static class Scenes
 		achivements.scrollContent = achivements.gridLayout.GetComponent<RectTransform> ();
 		for (int i = 1; i <= 18; i++)
 			Add<AchivementsHandler> ("Canvas/Achivement_Prompt/Scroll/Grid/Achivement_" + i);
+
+		// The recipe book: two pages of recipe steps each spread, and tabs for the five modes
+		Book book = Add<Book> ("Canvas/Book", false);
+		book.gameObject.AddComponent<Book_Event> ().book = book;
+		book.GetComponent<Animation> ().clip = Clip ("BookOpen", 1f, ("BookAnimation_Complete", 1f));
+		book.canvas = Obj ("Canvas").AddComponent<Canvas> ();
+		RectTransform panel = Part<RectTransform> ("Canvas/Book/Panel");
+		panel.sizeDelta = new Vector2 (800, 600);
+		typeof (Book).GetField ("BookPanel", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue (book, panel);
+		book.bookPages = Enumerable.Range (0, 96).Select (i => new Sprite { name = "Page_" + i }).ToArray ();
+		book.RecipeName = Enumerable.Range (0, 48).Select (i => new Sprite { name = "Recipe_" + i }).ToArray ();
+		foreach (string page in new[] { "Left", "Right", "LeftNext", "RightNext" }) {
+			typeof (Book).GetField (page).SetValue (book, Part<Image> ("Canvas/Book/Panel/" + page));
+			for (int i = 0; i < 48; i++)
+				Obj ("Canvas/Book/Panel/" + page + "/Recipe/" + i, false);
+		}
+		for (int mode = 1; mode <= 5; mode++)
+			typeof (Book).GetField ("Mode_" + mode).SetValue (book, Obj ("Canvas/Book/Tabs/Mode_" + mode));
 
 		menu.Tutorial_Prompt = Obj ("Canvas/Tutorial_Prompt", false);
 		menu.Tutorial_Text = Part<Text> ("Canvas/Tutorial_Prompt/Text");

@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine (not Unity itself): animation, sound, sprites and particles as plain
 // state. Nothing is drawn or heard; a played clip fires its animation events after their time, and
 // every sound played is recorded in AudioSource.Played.
+using System;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -12,16 +13,17 @@ namespace UnityEngine
 		public float time;
 	}
 
-	public static class AnimationEvents
+	static class AnimationEvents
 	{
-		// Sends each event of the clip to the object after its time, as the animation reaches it.
-		internal static void Schedule (GameObject target, AnimationClip clip)
+		// Sends each event of the clip to the object after its time, as the animation reaches it,
+		// unless the animation was played again or stopped in between.
+		internal static void Schedule (GameObject target, AnimationClip clip, Func<bool> stillPlaying)
 		{
-			if (clip == null || clip.events == null)
+			if (clip == null)
 				return;
 			foreach (AnimationEvent e in clip.events)
 				EngineHost.After (e.time, () => {
-					if (target != null && target.activeInHierarchy)
+					if (target != null && target.activeInHierarchy && stillPlaying ())
 						target.SendMessage (e.functionName);
 				});
 		}
@@ -37,9 +39,18 @@ namespace UnityEngine
 	public class Animation : Behaviour
 	{
 		public AnimationClip clip;
+		public bool playAutomatically = true;
 		readonly Dictionary<string, AnimationState> states = new Dictionary<string, AnimationState> ();
+		int plays;
 		/// <summary>The name of the clip played last, or null once stopped.</summary>
 		public string Playing { get; private set; }
+
+		// The default clip plays when the object is enabled.
+		internal void Enabled ()
+		{
+			if (playAutomatically && clip != null)
+				Play ();
+		}
 
 		public AnimationState this [string name] { get { return State (name); } }
 		public void AddClip (AnimationClip clip, string newName) { states [newName] = new AnimationState { clip = clip }; }
@@ -51,10 +62,15 @@ namespace UnityEngine
 				return false;
 			s.startTime = Time.time;
 			Playing = name;
-			AnimationEvents.Schedule (gameObject, s.clip);
+			int play = ++plays;
+			AnimationEvents.Schedule (gameObject, s.clip, () => play == plays);
 			return true;
 		}
-		public void Stop () { Playing = null; }
+		public void Stop ()
+		{
+			Playing = null;
+			plays++;
+		}
 
 		AnimationState State (string name)
 		{
@@ -70,14 +86,16 @@ namespace UnityEngine
 		public Dictionary<string, AnimationClip> states = new Dictionary<string, AnimationClip> ();
 		readonly Dictionary<string, float> floats = new Dictionary<string, float> ();
 		public float speed = 1;
+		int plays;
 		/// <summary>The state played last.</summary>
 		public string Playing { get; private set; }
 
 		public void Play (string stateName)
 		{
 			Playing = stateName;
+			int play = ++plays;
 			if (states.TryGetValue (stateName, out AnimationClip c))
-				AnimationEvents.Schedule (gameObject, c);
+				AnimationEvents.Schedule (gameObject, c, () => play == plays);
 		}
 		// Plays the state of that hash in that layer again from its start.
 		public void Play (int stateNameHash, int layer) { Play (Playing ?? ""); }

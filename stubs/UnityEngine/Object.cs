@@ -322,6 +322,8 @@ namespace UnityEngine
 				Wake ();
 			if (isEnabled && !destroyed && gameObject.components.Contains (this))
 				CallIfPresent (on ? "OnEnable" : "OnDisable");
+			if (on && this is Animation animation)
+				animation.Enabled ();
 		}
 
 		internal void CallIfPresent (string method)
