@@ -29,7 +29,8 @@ public static class Scenes
 	// Kept from the first scene on: the game's data, its prices and the sound.
 	public static void Persistent ()
 	{
-		Add<GameData> ("GameData");
+		// The premium ingredients a level can be given, as the level prompt shows them
+		Add<GameData> ("GameData").No_Of_Ingredients = new List<int> { 3, 5, 4 };
 		Add<Items_Price> ("GameData/ItemPrice");
 		SoundManager sound = Add<SoundManager> ("GameData/Engine");
 		sound.bgmSound = Part<AudioSource> ("GameData/Engine/Music");
@@ -92,7 +93,13 @@ public static class Scenes
 		menu.SplashMachine_Text = Part<Text> ("Canvas/MachineUnlock_Splash/Machine_Name");
 		menu.LevelPlay_Prompt = Obj ("Canvas/LevelPlay_Prompt", false);
 		LevelDetailPrompt detail = menu.LevelPlay_Prompt.AddComponent<LevelDetailPrompt> ();
-		detail.primium = Enumerable.Range (1, 3).Select (i => new LevelDetailPrompt.Primium ()).ToArray ();
+		detail.primium = new[] { 3, 5, 4 }.Select (id => new LevelDetailPrompt.Primium {
+			Primium_Image = Part<Image> ("Canvas/LevelPlay_Prompt/Premium_" + id),
+			Amount = Part<Text> ("Canvas/LevelPlay_Prompt/Premium_" + id + "/Amount"),
+			Tick = Obj ("Canvas/LevelPlay_Prompt/Premium_" + id + "/Tick")
+		}).ToArray ();
+		foreach (var box in detail.primium)
+			box.Primium_Image.sprite = new Sprite { name = box.Primium_Image.name.Substring (8) };
 
 		Store (menu);
 
@@ -159,6 +166,9 @@ public static class Scenes
 				product.Currency_Image.sprite = product.Sprite_Coin;
 				product.CardImage = Obj ("Canvas/MachineStore_Prompt/Panel/Scroll/" + name + "/" + slot + i + "/Card");
 				product.CardImage.GetComponent<Image> ().sprite = new Sprite { name = "1" };
+				product.Machine_Image = Obj ("Canvas/MachineStore_Prompt/Panel/Scroll/" + name + "/" + slot + i + "/Machine");
+				if (slot == "Booster_")
+					product.Machine_Image.GetComponent<Image> ().sprite = new Sprite { name = "Boosters_" + menu.Boosters_List [i] };
 				item.AddComponent<ColliderTest> ();
 				Obj (item.transform.parent.name.Insert (0, "Canvas/MachineStore_Prompt/Panel/Scroll/") + "/" + slot + i + "/Sub_Prompt");
 			}

@@ -51,6 +51,12 @@ public partial class LevelDetailPrompt : MonoBehaviour
     mainmenu = GameObject.Find("Canvas").GetComponent<MainMenu>();
   }
 
+  void OnEnable()
+  {
+    gamedata = GameObject.Find("GameData").GetComponent<GameData>();
+    SetPrimiumDetails();
+  }
+
   // Update is called once per frame
   void Update()
   {

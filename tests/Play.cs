@@ -37,9 +37,11 @@ public static class Play
 
 	public static void Do (params string[] lines)
 	{
-		foreach (string line in lines)
-			Assert.Equal ("", Player.Do (line));
-		Assert.Empty (EngineHost.Errors);
+		foreach (string line in lines) {
+			string output = Player.Do (line);
+			Assert.True (output.Length == 0, line + ": " + output);
+		}
+		Assert.True (EngineHost.Errors.Count == 0, string.Join ("\n", EngineHost.Errors));
 	}
 
 	public static GameObject Find (string path) { return Host.Find (path); }

@@ -1,0 +1,217 @@
+using System;
+using System.Linq;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+using static Play;
+
+public class MenuJobsTests
+{
+	const string Store = "Canvas/MachineStore_Prompt";
+	const string Slots = "Canvas/MachineStore_Prompt/Panel/Scroll/";
+
+	static T Script<T> (string path) where T : Component { return Find (path).GetComponent<T> (); }
+
+	[Fact]
+	public void TitleOfAReturningPlayerOpensTheMapWithThePendingAchievements ()
+	{
+		Start (prepare: () => {
+			Progress (12);
+			PlayerPrefs.SetInt ("TotalLevel_Complete", 12);
+		});
+		Do ("wait 4");
+		Assert.True (Shown ("Canvas/LevelScreen"));
+		Assert.False (Shown ("Canvas/Title_Prompt"));
+		Assert.False (Shown ("Canvas/Story"));
+		Assert.Equal ("1", Text ("Canvas/Top/Achivement_Btn/Pending/Count"));
+	}
+
+	[Fact]
+	public void StoryPagesLeadToTheFirstLevelsTutorial ()
+	{
+		Start ();
+		Do ("wait 4");
+		for (int page = 1; page <= 7; page++)
+			Do ("press Canvas/Story StoryHandler.Page_" + page + "_Btn");
+		Assert.True (Shown ("Canvas/LoadingScreen"));
+		Do ("wait 4");
+		Assert.Equal ("WorkStart", EngineHost.SceneName);
+		Assert.Equal (1, AccessVariables.LevelValue);
+		Assert.True (MainMenu.isTutorial);
+	}
+
+	[Fact]
+	public void MapLocksTheLevelsNotReachedAndDrivesTheVanToTheOnePicked ()
+	{
+		Start (prepare: () => {
+			Progress (3, 104);
+			PlayerPrefs.SetInt ("CollectStars_Level2", 2);
+		});
+		Do ("wait 4");
+		Assert.Equal ("LevelUnlocked", Script<Image> (Map + "/Level_3").sprite.name);
+		Assert.Equal ("LevelLocked", Script<Image> (Map + "/Level_4").sprite.name);
+		Assert.Equal ("LevelLocked", Script<Image> (Map + "/Level_115").sprite.name);
+		Assert.True (Shown (Map + "/Level_2/Star_2"));
+		Assert.False (Shown (Map + "/Level_4/Star_1"));
+
+		Do ("press " + Map + " Levels.Level_Btn @" + Map + "/Level_4", "wait 3");
+		Assert.False (Shown ("Canvas/LevelPlay_Prompt"));
+		Do ("press " + Map + " Levels.Level_Btn @" + Map + "/Level_2", "wait 3");
+		Assert.Equal (Find (Map + "/Level_2").transform.localPosition.x, Find (Map + "/VAN").transform.localPosition.x);
+		Assert.True (Shown ("Canvas/LevelPlay_Prompt"));
+	}
+
+	[Fact]
+	public void ReachingANewMachinesLevelShowsItsSplash ()
+	{
+		Start (prepare: () => Progress (8, 104, 103));
+		Do ("wait 4");
+		Assert.True (Shown ("Canvas/MachineUnlock_Splash"));
+		Assert.Equal ("WATER BOILER", Text ("Canvas/MachineUnlock_Splash/Machine_Name"));
+		Assert.Equal (8, PlayerPrefs.GetInt ("MachineUnlocked"));
+		Do ("wait 4");
+		Assert.False (Shown ("Canvas/MachineUnlock_Splash"));
+	}
+
+	[Fact]
+	public void PremiumIngredientIsAddedToTheLevelOrBoughtInTheStore ()
+	{
+		Start (prepare: () => {
+			Progress (2, 104);
+			PlayerPrefs.SetInt ("Primium_5", 2);
+		});
+		Do ("wait 4", "press " + Map + " Levels.Level_Btn @" + Map + "/Level_2", "wait 3");
+		Assert.Equal ("2", Text ("Canvas/LevelPlay_Prompt/Premium_5/Amount"));
+
+		Do ("press Canvas/LevelPlay_Prompt LevelDetailPrompt.PreIngredientStore_btn 1");
+		Assert.True (Shown ("Canvas/LevelPlay_Prompt/Premium_5/Tick"));
+		Assert.Contains (5, Script<GameData> ("GameData").No_Of_Premium_Ingredients_added);
+
+		Do ("press Canvas/LevelPlay_Prompt LevelDetailPrompt.PreIngredientStore_btn 0");
+		Assert.True (Shown (Store));
+		Assert.Equal (StoreHandler.Store.Store_Primium, Script<StoreHandler> (Store).store);
+	}
+
+	[Fact]
+	public void StoreSellsTheMachineALevelNeeds ()
+	{
+		Start (prepare: () => {
+			Progress (2);
+			PlayerPrefs.SetInt ("TotalCoin", 1000);
+		});
+		Do ("wait 4", "press " + Map + " Levels.Level_Btn @" + Map + "/Level_2", "wait 3");
+		Do ("press " + Slots + "Machines/Machine_4 MachinePurchased.Buy1_Btn", "press " + Store + " StoreHandler.Confirm_Buy_Btn");
+		Assert.Equal (104, PlayerPrefs.GetInt ("LevelUtensil_104"));
+		Assert.Equal (750, PlayerPrefs.GetInt ("TotalCoin"));
+		Assert.False (Shown (Store));
+		Assert.True (Shown ("Canvas/LevelPlay_Prompt"));
+	}
+
+	[Fact]
+	public void StoreUpgradesAnOwnedMachineOrAsksForCoinsItLacks ()
+	{
+		Start (prepare: () => {
+			Progress (2, 104);
+			PlayerPrefs.SetInt ("TotalCoin", 2000);
+		});
+		Do ("wait 4", "show " + Store, "wait 1");
+		MachinePurchased oven = Script<MachinePurchased> (Slots + "Machines/Machine_4");
+		int price = oven.Price;
+		Do ("press " + Slots + "Machines/Machine_4 MachinePurchased.Buy1_Btn", "press " + Store + " StoreHandler.Confirm_Buy_Btn");
+		Assert.Equal (1, PlayerPrefs.GetInt ("UtensilUpgrade_104"));
+		Assert.Equal (2000 - price, PlayerPrefs.GetInt ("TotalCoin"));
+		Assert.True (oven.Price > 2000 - price);
+
+		Do ("press " + Slots + "Machines/Machine_4 MachinePurchased.Buy1_Btn");
+		Assert.True (Script<StoreHandler> (Store).currencypurchase.CurrencyPurchase_Prompt.activeSelf);
+		Assert.False (Script<StoreHandler> (Store).confirmation.Confirmation_Prompt.activeSelf);
+		Assert.Equal (1, PlayerPrefs.GetInt ("UtensilUpgrade_104"));
+	}
+
+	[Fact]
+	public void RealMoneyPackIsLeftUnpaid ()
+	{
+		Start (prepare: () => Progress (2));
+		Prime31.GoogleIAB.Requested.Clear ();
+		Do ("wait 4", "show " + Store, "wait 1", "press " + Store + " StoreHandler.Coins_Btn", "wait 1");
+		Do ("press " + Slots + "Coins/Package_5 MachinePurchased.Buy1_Btn", "wait 1");
+		Assert.Single (Prime31.GoogleIAB.Requested);
+		Assert.Equal (0, PlayerPrefs.GetInt ("TotalGems"));
+		Assert.Equal (0, PlayerPrefs.GetInt ("TotalCoin"));
+	}
+
+	[Fact]
+	public void BoosterCardsAreConvertedOnlyWhenThereAreEnough ()
+	{
+		Start (prepare: () => {
+			Progress (9);
+			PlayerPrefs.SetInt ("TotalLevel_Complete", 8);
+			PlayerPrefs.SetInt ("InstantServeCards", 30);
+		});
+		Do ("wait 4", "show " + Store, "wait 1", "press " + Store + " StoreHandler.Boosters_Btn", "wait 1");
+		string instantServe = Slots + "Boosters/Booster_1";
+		StoreHandler store = Script<StoreHandler> (Store);
+		Do ("press " + instantServe + " MachinePurchased.Card_Convert1_Btn");
+		Assert.True (store.BoosterPurchase_Prompt.activeSelf);
+		Assert.False (store.cardconfirmation.CardConfirmation_Prompt.activeSelf);
+
+		PlayerPrefs.SetInt ("InstantServeCards", 60);
+		Do ("press " + Store + " StoreHandler.Boosters_Btn", "press " + Store + " StoreHandler.Coins_Btn", "press " + Store + " StoreHandler.Boosters_Btn", "wait 1");
+		Do ("press " + instantServe + " MachinePurchased.Card_Convert1_Btn", "press " + Store + " StoreHandler.CardConfirm_Buy_Btn", "wait 2");
+		Assert.Equal (10, PlayerPrefs.GetInt ("InstantServeCards"));
+		Assert.Equal (1, PlayerPrefs.GetInt ("InstantServe"));
+	}
+
+	[Fact]
+	public void TenCardsAreBoughtWithCoins ()
+	{
+		Start (prepare: () => {
+			Progress (2);
+			PlayerPrefs.SetInt ("TotalCoin", 1000);
+		});
+		Do ("wait 4", "show " + Store, "wait 1", "press " + Store + " StoreHandler.Cards_Btn", "wait 1");
+		string egg = Slots + "Cards/Cards_11";
+		int price = Script<MachinePurchased> (egg).Price;
+		Do ("press " + egg + " MachinePurchased.Buy1_Btn", "press " + Store + " StoreHandler.Confirm_Buy_Btn", "wait 2");
+		Assert.Equal (10, PlayerPrefs.GetInt ("3"));
+		Assert.Equal (1000 - price, PlayerPrefs.GetInt ("TotalCoin"));
+	}
+
+	[Fact]
+	public void DailyRewardChosenIsGrantedAndTheClaimSaved ()
+	{
+		Start (prepare: () => {
+			Progress (2);
+			PlayerPrefs.SetInt ("TotalCoin", 100);
+			PlayerPrefs.SetString ("LastClaimDate", DateTime.Now.Date.AddDays (-1).ToBinary ().ToString ());
+		});
+		Do ("wait 4", "press Canvas/DailyReward_Prompt/Rewards/Reward_1 SetDailyRewardValues.Choose_Btn", "wait 3");
+		int reward = PlayerPrefs.GetInt ("TotalDailyReward_Coins");
+		Assert.True (reward > 0);
+		Assert.Equal (100 + reward, PlayerPrefs.GetInt ("TotalCoin"));
+		Assert.Equal (DateTime.Now.Date, DateTime.FromBinary (long.Parse (PlayerPrefs.GetString ("LastClaimDate"))));
+		Assert.False (Shown ("Canvas/DailyReward_Prompt/Rewards/Reward_2"));
+	}
+
+	[Fact]
+	public void AchievementIsClaimedOnlyOnceItsTargetIsReached ()
+	{
+		Start (prepare: () => {
+			Progress (12);
+			PlayerPrefs.SetInt ("TotalLevel_Complete", 12);
+			PlayerPrefs.SetInt ("TotalServe_Customer", 49);
+		});
+		Do ("wait 4", "show Canvas/Achivement_Prompt", "wait 2");
+		AchivementsHandler levels = Script<AchivementsHandler> ("Canvas/Achivement_Prompt/Scroll/Grid/Achivement_1");
+		AchivementsHandler customers = Script<AchivementsHandler> ("Canvas/Achivement_Prompt/Scroll/Grid/Achivement_4");
+		Assert.True (levels.Claim_btn.activeSelf);
+		Assert.False (customers.Claim_btn.activeSelf);
+		Assert.Equal (50, customers.Target);
+
+		Do ("press Canvas/Achivement_Prompt/Scroll/Grid/Achivement_1 AchivementsHandler.Achivement_Claim_Btn", "wait 1");
+		Assert.Equal (5, PlayerPrefs.GetInt ("TotalGems"));
+		Assert.Equal (30, levels.Target);
+		Assert.False (levels.Claim_btn.activeSelf);
+		Assert.Equal (0, MainMenu.Pending_achiv);
+	}
+}
