@@ -169,6 +169,8 @@ public static class Scenes
 				product.Machine_Image = Obj ("Canvas/MachineStore_Prompt/Panel/Scroll/" + name + "/" + slot + i + "/Machine");
 				if (slot == "Booster_")
 					product.Machine_Image.GetComponent<Image> ().sprite = new Sprite { name = "Boosters_" + menu.Boosters_List [i] };
+				if (slot == "Primimum_")
+					product.Machine_Image.GetComponent<Image> ().sprite = new Sprite { name = menu.FoodID_List [i].ToString () };
 				item.AddComponent<ColliderTest> ();
 				Obj (item.transform.parent.name.Insert (0, "Canvas/MachineStore_Prompt/Panel/Scroll/") + "/" + slot + i + "/Sub_Prompt");
 			}

@@ -120,7 +120,7 @@ public class MainMenu : MonoBehaviour
 			Tutorial_Prompt.SetActive (false);
 			break;
 		case 26:
-			OpenStoreTab (store, store.Cards_Btn);
+			OpenStoreTab (store, store.Primium_Btn);
 			tuto_Count = 27;
 			Tutorial_Text.text = "You won premium cards. Convert them into a premium ingredient.";
 			break;

@@ -215,3 +215,176 @@ public class MenuJobsTests
 		Assert.Equal (0, MainMenu.Pending_achiv);
 	}
 }
+
+public class BookTests
+{
+	[Fact]
+	public void RecipeBookTurnsPagesByDragAndJumpsByBookmark ()
+	{
+		Start (prepare: () => Progress (2));
+		Do ("wait 4", "show Canvas/Book", "wait 2");
+		Book book = Find ("Canvas/Book").GetComponent<Book> ();
+		Assert.Equal (1, book.BookTuto);
+
+		Do ("mouse 390 -290", "press Canvas/Book Book.OnMouseDragRightPage", "mouse -390 -290", "wait 0.5", "press Canvas/Book Book.OnMouseRelease", "wait 1");
+		Assert.Equal (2, book.currentPage);
+		Assert.Equal (2, book.BookTuto);
+
+		Do ("mouse -390 -290", "press Canvas/Book Book.OnMouseDragLeftPage", "mouse 390 -290", "wait 0.5", "press Canvas/Book Book.OnMouseRelease", "wait 1");
+		Assert.Equal (0, book.currentPage);
+		Assert.Equal (3, book.BookTuto);
+
+		Do ("press Canvas/Book Book.Moide_2_Btn", "wait 5");
+		Assert.Equal (26, book.currentPage);
+		Assert.False (PlayerPrefsX.GetBool ("isBookTutorial"));
+	}
+}
+
+public class RewardsAndSoundTests
+{
+	[Fact]
+	public void MenuVideoGivesACapOrFiftyCoins ()
+	{
+		Start (prepare: () => Progress (2));
+		Do ("wait 4", "press Canvas MainMenu.WatchVideo_Btn");
+		int coins = PlayerPrefs.GetInt ("TotalCoin"), gems = PlayerPrefs.GetInt ("TotalGems");
+		Assert.True (coins == 50 && gems == 0 || coins == 0 && gems == 1);
+		Assert.Equal ((coins + gems).ToString (), coins > 0 ? Text ("Canvas/Top/Coins") : Text ("Canvas/Top/Gems"));
+		Assert.Equal (0, gamelogic_engine.WatchVideo_Reward);
+	}
+
+	[Fact]
+	public void StoreVideoGivesTheCoinsAPurchaseLacks ()
+	{
+		Start (prepare: () => {
+			Progress (2, 104);
+			PlayerPrefs.SetInt ("TotalCoin", 1000);
+		});
+		string store = "Canvas/MachineStore_Prompt";
+		Do ("wait 4", "show " + store, "wait 1", "press " + store + "/Panel/Scroll/Machines/Machine_4 MachinePurchased.Buy1_Btn");
+		int lacking = Find (store + "/Panel/Scroll/Machines/Machine_4").GetComponent<MachinePurchased> ().Price - 1000;
+		Do ("press " + store + " StoreHandler.Store_WatchVideo_Btn", "wait 2");
+		Assert.Equal (1000 + lacking, PlayerPrefs.GetInt ("TotalCoin"));
+	}
+
+	[Fact]
+	public void MusicAndEffectsFollowTheirSettings ()
+	{
+		Start (prepare: () => Progress (2));
+		Do ("wait 4");
+		Assert.Contains ("OuterClip", AudioSource.Played);
+		Assert.Contains ("Horn", AudioSource.Played);
+
+		Start (prepare: () => {
+			Progress (2);
+			PlayerPrefs.SetInt ("music", 0);
+			PlayerPrefs.SetInt ("SFX", 0);
+		});
+		Do ("wait 4");
+		Assert.Empty (AudioSource.Played);
+	}
+
+	[Fact]
+	public void SantasBoxGivesCoinsAndReturnsToTheMenu ()
+	{
+		Start ("Santa", () => PlayerPrefs.SetInt ("TotalCoin", 100));
+		Do ("wait 4");
+		Assert.True (Shown ("Canvas/Santa2"));
+		Assert.Contains ("HOHOHO", AudioSource.Played);
+
+		Do ("press Canvas SantaHandler.Santa_Box_Btn");
+		Assert.True (Shown ("Canvas/Santa2/Santa_Gift"));
+		Assert.Equal (2600, PlayerPrefs.GetInt ("TotalCoin"));
+		Do ("wait 3");
+		Assert.Equal ("MainMenu", EngineHost.SceneName);
+	}
+}
+
+public class MenuTutorialTests
+{
+	const string Store = "Canvas/MachineStore_Prompt";
+	const string Slots = "Canvas/MachineStore_Prompt/Panel/Scroll/";
+
+	static void Tutorials (int done)
+	{
+		PlayerPrefsX.SetBool ("StoryFinish", true);
+		for (int level = 1; level <= done; level++)
+			PlayerPrefsX.SetBool ("Tutorial_Level_" + level, true);
+		PlayerPrefs.SetString ("LastClaimDate", DateTime.Now.Date.ToBinary ().ToString ());
+	}
+
+	[Fact]
+	public void AfterTheFirstLevelTheTutorialBuysTheOvenForLevelTwo ()
+	{
+		Start (prepare: () => {
+			Tutorials (1);
+			PlayerPrefsX.SetIntArray ("LevelArray", Open (2));
+			PlayerPrefs.SetInt ("TotalCoin", 300);
+		});
+		Do ("wait 4");
+		Assert.Equal (14, MainMenu.tuto_Count);
+		Assert.True (Shown ("Canvas/Tutorial_Prompt"));
+
+		Do ("press " + Map + " Levels.Level_Btn @" + Map + "/Level_3", "wait 3");
+		Assert.Equal (14, MainMenu.tuto_Count);
+		Do ("press " + Map + " Levels.Level_Btn @" + Map + "/Level_2", "wait 3");
+		Assert.Equal (16, MainMenu.tuto_Count);
+		Assert.True (Find (Slots + "Machines").activeSelf);
+
+		Do ("press " + Slots + "Machines/Machine_4 MachinePurchased.Buy1_Btn", "press " + Store + " StoreHandler.Confirm_Buy_Btn");
+		Assert.Equal (17, MainMenu.tuto_Count);
+		Assert.Equal (104, PlayerPrefs.GetInt ("LevelUtensil_104"));
+		Assert.False (Shown ("Canvas/Tutorial_Prompt"));
+		Assert.True (Shown ("Canvas/LevelPlay_Prompt"));
+		Assert.Equal (2, AccessVariables.LevelValue);
+	}
+
+	[Fact]
+	public void AfterTheSecondLevelTheTutorialTurnsCardsIntoAPremiumIngredient ()
+	{
+		Start (prepare: () => {
+			Tutorials (2);
+			PlayerPrefs.SetInt ("Tutorial_Card", 1);
+			PlayerPrefsX.SetIntArray ("LevelArray", Open (3));
+			PlayerPrefs.SetInt ("LevelUtensil_104", 104);
+			PlayerPrefs.SetInt ("5", 45);
+		});
+		Do ("wait 4");
+		Assert.Equal (27, MainMenu.tuto_Count);
+		Assert.True (Find (Slots + "Premium").activeSelf);
+
+		Do ("press " + Slots + "Premium/Primimum_23 MachinePurchased.Card_Convert1_Btn", "press " + Store + " StoreHandler.CardConfirm_Buy_Btn", "wait 2");
+		Assert.Equal (30, MainMenu.tuto_Count);
+		Assert.Equal (1, PlayerPrefs.GetInt ("Primium_5"));
+		Assert.Equal (0, PlayerPrefs.GetInt ("5"));
+		Assert.False (Shown (Store));
+		Assert.True (Shown ("Canvas/LevelPlay_Prompt"));
+
+		Do ("press Canvas/LevelPlay_Prompt LevelDetailPrompt.PreIngredientStore_btn 1");
+		Assert.Equal (32, MainMenu.tuto_Count);
+		Assert.Equal (11, PlayerPrefs.GetInt ("Tutorial_Card"));
+		Assert.Equal (3, AccessVariables.LevelValue);
+		Assert.Contains (5, Find ("GameData").GetComponent<GameData> ().No_Of_Premium_Ingredients_added);
+	}
+
+	[Fact]
+	public void AfterTheEighthLevelTheTutorialTurnsCardsIntoABooster ()
+	{
+		Start (prepare: () => {
+			Tutorials (3);
+			PlayerPrefs.SetInt ("Tutorial_Card", 2);
+			PlayerPrefsX.SetIntArray ("LevelArray", Open (9));
+			PlayerPrefs.SetInt ("TotalLevel_Complete", 8);
+			PlayerPrefs.SetInt ("InstantServeCards", 50);
+		});
+		Do ("wait 4");
+		Assert.Equal (38, MainMenu.tuto_Count);
+		Assert.True (Find (Slots + "Boosters").activeSelf);
+
+		Do ("press " + Slots + "Boosters/Booster_1 MachinePurchased.Card_Convert1_Btn", "press " + Store + " StoreHandler.CardConfirm_Buy_Btn", "wait 2");
+		Assert.False (MainMenu.isTutorial);
+		Assert.Equal (1, PlayerPrefs.GetInt ("InstantServe"));
+		Assert.Equal (0, PlayerPrefs.GetInt ("InstantServeCards"));
+		Assert.Equal (3, PlayerPrefs.GetInt ("Tutorial_Card"));
+	}
+}

@@ -29,11 +29,14 @@ public static class Play
 		foreach (int level in new[] { 1, 2, 3, 4, 9 })
 			PlayerPrefsX.SetBool ("Tutorial_Level_" + level, true);
 		PlayerPrefs.SetInt ("Tutorial_Card", 3);
-		PlayerPrefsX.SetIntArray ("LevelArray", Enumerable.Range (0, 120).Select (i => i < levels ? 1 : 0).ToArray ());
+		PlayerPrefsX.SetIntArray ("LevelArray", Open (levels));
 		foreach (int machine in machines)
 			PlayerPrefs.SetInt ("LevelUtensil_" + machine, machine);
 		PlayerPrefs.SetString ("LastClaimDate", DateTime.Now.Date.ToBinary ().ToString ());
 	}
+
+	/// <summary>The saved level list with the first levels open.</summary>
+	public static int[] Open (int levels) { return Enumerable.Range (0, 120).Select (i => i < levels ? 1 : 0).ToArray (); }
 
 	public static void Do (params string[] lines)
 	{
