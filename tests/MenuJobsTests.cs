@@ -129,6 +129,55 @@ public class MenuJobsTests
 	}
 
 	[Fact]
+	public void StoreCarouselFocusesAProductAndDescribesIt ()
+	{
+		Start (prepare: () => Progress (2, 104));
+		Do ("wait 4", "show " + Store, "wait 1");
+		Transform machines = Find (Slots + "Machines").transform;
+		float x = machines.localPosition.x;
+		Do ("press " + Slots.TrimEnd ('/') + " DynamicScrollView.Next_Btn", "wait 1");
+		Assert.True (machines.localPosition.x > x);
+
+		Do ("enter " + Slots + "Machines/Machine_4", "wait 2");
+		Assert.True (Shown (Store + "/Panel/Utensil_Desc"));
+		Assert.Equal (1f, Find (Slots + "Machines/Machine_4").transform.localScale.x, 2);
+		Assert.Equal ("0", Script<StoreDescHandler> (Store + "/Panel/Utensil_Desc").UpgradedLevel_Text.GetComponent<Text> ().text);
+		Do ("exit " + Slots + "Machines/Machine_4", "wait 2");
+		Assert.False (Shown (Store + "/Panel/Utensil_Desc"));
+	}
+
+	[Fact]
+	public void StoreUpgradesFoodsAndSellsPremiumIngredientsAndBoosters ()
+	{
+		Start (prepare: () => {
+			Progress (9);
+			PlayerPrefs.SetInt ("TotalLevel_Complete", 8);
+			PlayerPrefs.SetInt ("TotalCoin", 5000);
+			PlayerPrefs.SetInt ("TotalGems", 10);
+		});
+		Do ("wait 4", "show " + Store, "wait 1", "press " + Store + " StoreHandler.Food_Btn", "wait 1");
+		string egg = Slots + "Foods/Food_11";
+		int coins = 5000 - Script<MachinePurchased> (egg).Price;
+		Do ("press " + egg + " MachinePurchased.Buy1_Btn", "press " + Store + " StoreHandler.Confirm_Buy_Btn", "wait 2");
+		Assert.Equal (1, PlayerPrefs.GetInt ("FoodUpgradeLevel_3"));
+		Assert.Equal (coins, PlayerPrefs.GetInt ("TotalCoin"));
+
+		Do ("press " + Store + " StoreHandler.Primium_Btn", "wait 1");
+		string potato = Slots + "Premium/Primimum_23";
+		int gems = 10 - Script<MachinePurchased> (potato).Price;
+		Do ("press " + potato + " MachinePurchased.Buy1_Btn", "press " + Store + " StoreHandler.Confirm_Buy_Btn", "wait 2");
+		Assert.Equal (1, PlayerPrefs.GetInt ("Primium_5"));
+		Assert.Equal (gems, PlayerPrefs.GetInt ("TotalGems"));
+
+		Do ("press " + Store + " StoreHandler.Boosters_Btn", "wait 1");
+		string neverBurn = Slots + "Boosters/Booster_2";
+		coins -= Script<MachinePurchased> (neverBurn).Price;
+		Do ("press " + neverBurn + " MachinePurchased.Buy1_Btn", "press " + Store + " StoreHandler.Confirm_Buy_Btn", "wait 2");
+		Assert.Equal (1, PlayerPrefs.GetInt ("NeverBurn"));
+		Assert.Equal (coins, PlayerPrefs.GetInt ("TotalCoin"));
+	}
+
+	[Fact]
 	public void RealMoneyPackIsLeftUnpaid ()
 	{
 		Start (prepare: () => Progress (2));
