@@ -96,10 +96,13 @@ public static class Player
 		string line = indent + go.name + (go.activeSelf ? "" : " (inactive)");
 		Text text = go.GetComponent<Text> ();
 		Image image = go.GetComponent<Image> ();
+		SpriteRenderer sprite = go.GetComponent<SpriteRenderer> ();
 		if (text != null && text.text.Length > 0)
 			line += " text=\"" + text.text.Replace ("\n", "\\n") + "\"";
 		if (image != null && image.sprite != null)
 			line += " sprite=" + image.sprite.name;
+		else if (sprite != null && sprite.sprite != null)
+			line += " sprite=" + sprite.sprite.name;
 		if (image != null && image.fillAmount < 1)
 			line += " fill=" + image.fillAmount.ToString ("0.00");
 		string s = line + "\n";

@@ -223,6 +223,7 @@ public static class Scenes
 		State (Obj ("Canvas/Level_Task_Prompt/Notebook"), "In", 0.5f);
 		foreach (string prompt in new[] { "Level_Task_Prompt", "Level_Task_Prompt2", "LevelComplete", "LevelFailed", "Pause_Prompt", "PurchaseFail_prompt" })
 			Obj ("Canvas/" + prompt + "/Panel").GetComponent<Animation> ();
+		Find ("Canvas/LevelComplete/Panel").GetComponent<Animation> ().clip = Clip ("LevelComplete_Prompt_In", 1f);
 		ui.LevelComplete = Find ("Canvas/LevelComplete");
 		ui.LevelFailed = Find ("Canvas/LevelFailed");
 		ui.Pause_Prompt = Find ("Canvas/Pause_Prompt");

@@ -20,7 +20,7 @@ public class CoinAnimation : MonoBehaviour
 
 	public void CoinAnimationHandler(int id)
 	{
-		switch (id)
+		switch (id + 1)
 		{
 		case 1:
 			Coin_1.SetActive (true);

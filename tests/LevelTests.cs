@@ -1,0 +1,90 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+using static Play;
+
+/// <summary>The kitchen as the player works it: taps on ingredients, machines and customers.</summary>
+public static class Kitchen
+{
+	// What each order early on is made of: its ingredients and the machine they go in
+	static readonly Dictionary<int, (int[] items, int machine)> Recipes = new Dictionary<int, (int[], int)> {
+		{ 404, (new[] { 3 }, 101) }, { 624, (new[] { 5 }, 104) }, { 505, (new[] { 4 }, 101) },
+		{ 412, (new[] { 1, 2 }, 103) }, { 918, (new[] { 2, 6 }, 102) },
+	};
+
+	/// <summary>Plays a level picked on the map by a player past the tutorials, and closes its task prompt.</summary>
+	public static void Level (int level, Action prepare = null)
+	{
+		Start (prepare: () => {
+			Progress (level, 104, 103, 102);
+			prepare?.Invoke ();
+		});
+		Do ("wait 4", "press " + Map + " Levels.Level_Btn @" + Map + "/Level_" + level, "wait 4", "show Canvas/LoadingScreen", "wait 4");
+		Do ("press Canvas UIManager.Level_Task2_Close", "wait 1");
+	}
+
+	public static CustomerDown[] Customers ()
+	{
+		return EngineHost.Objects.Select (o => o.GetComponent<CustomerDown> ()).Where (c => c != null && c.gameObject.activeInHierarchy).ToArray ();
+	}
+
+	public static void Tap (Component part)
+	{
+		EngineHost.Call (part, "OnMouseDown");
+		EngineHost.RunFrames (1);
+	}
+
+	public static void Tap (string path) { Do ("tap " + path); }
+
+	/// <summary>Cooks the customer's order and hands it over; waits for the next customer first if none sits.</summary>
+	public static CustomerDown Serve ()
+	{
+		for (int i = 0; i < 30 && Customers ().Length == 0; i++)
+			Do ("wait 1");
+		CustomerDown customer = Customers ().First ();
+		var (items, machine) = Recipes [customer.OrderID];
+		foreach (int item in items)
+			Tap ("Items/" + item);
+		Do ("wait 2");
+		Tap ("Utensils/" + machine);
+		Do ("wait 16");
+		Tap ("Utensils/" + machine);
+		Do ("wait 2");
+		Tap (customer);
+		Do ("wait 2");
+		return customer;
+	}
+
+	public static int Coins () { return int.Parse (Text ("Canvas/GameDetails/Total_Coin_Text")); }
+}
+
+public class LevelTests
+{
+	[Fact]
+	public void LevelIsSetUpFromItsNumberAndStartsWhenItsTaskIsRead ()
+	{
+		Kitchen.Level (2);
+		AccessVariables level = Find ("PositionController").GetComponent<AccessVariables> ();
+		Assert.Equal (new List<int> { 404, 624 }, level.No_Of_Orders);
+		Assert.Equal (35, AccessVariables.Goal);
+		Assert.Equal (AccessVariables.LevelFinish.Total_Customer_Based, level.Level_Finish);
+		Assert.True (Shown ("Utensils/104"));
+		Assert.False (Shown ("Utensils/103"));
+		Do ("wait 1");
+		Assert.Equal ("ShutterOpen 1", Find ("Kitchen/Door").GetComponent<Animator> ().Playing);
+		Assert.True (AccessVariables.isGamePlay);
+	}
+
+	[Fact]
+	public void ServedCustomerPaysForTheDish ()
+	{
+		Kitchen.Level (2);
+		int before = Kitchen.Coins ();
+		Kitchen.Serve ();
+		Assert.True (Kitchen.Coins () > before);
+		Assert.Equal (1, PlayerPrefs.GetInt ("TotalServe_Customer"));
+	}
+}
