@@ -39,23 +39,37 @@ public static class Kitchen
 
 	public static void Tap (string path) { Do ("tap " + path); }
 
-	/// <summary>Cooks the customer's order and hands it over; waits for the next customer first if none sits.</summary>
+	/// <summary>Cooks the first customer's order and hands it to a customer who ordered it, if one
+	/// still waits; waits for a customer first if none sits.</summary>
 	public static CustomerDown Serve ()
 	{
 		for (int i = 0; i < 30 && Customers ().Length == 0; i++)
 			Do ("wait 1");
-		CustomerDown customer = Customers ().First ();
-		var (items, machine) = Recipes [customer.OrderID];
+		if (Customers ().Length == 0)
+			return null;
+		int order = Customers ().First ().OrderID;
+		var (items, machine) = Recipes [order];
 		foreach (int item in items)
 			Tap ("Items/" + item);
 		Do ("wait 2");
 		Tap ("Utensils/" + machine);
-		Do ("wait 16");
+		Cook (machine);
 		Tap ("Utensils/" + machine);
 		Do ("wait 2");
-		Tap (customer);
+		CustomerDown customer = Customers ().FirstOrDefault (c => c.OrderID == order);
+		if (customer != null)
+			Tap (customer);
 		Do ("wait 2");
 		return customer;
+	}
+
+	/// <summary>Lets the machine work until its dish is ready.</summary>
+	public static void Cook (int machine)
+	{
+		UtensilHandler handler = Find ("Utensils/" + machine).GetComponent<UtensilHandler> ();
+		Do ("wait 1");
+		for (int i = 0; i < 40 && handler.isPrepare; i++)
+			Do ("wait 0.5");
 	}
 
 	public static int Coins () { return int.Parse (Text ("Canvas/GameDetails/Total_Coin_Text")); }
@@ -86,5 +100,21 @@ public class LevelTests
 		Kitchen.Serve ();
 		Assert.True (Kitchen.Coins () > before);
 		Assert.Equal (1, PlayerPrefs.GetInt ("TotalServe_Customer"));
+	}
+}
+
+public class LevelEndTests
+{
+	[Fact]
+	public void WinningALevelSavesItsStarsAndOpensTheNext ()
+	{
+		Kitchen.Level (2);
+		for (int i = 0; i < 12 && !Find ("Canvas/LevelComplete").activeSelf && !Find ("Canvas/LevelFailed").activeSelf; i++)
+			Kitchen.Serve ();
+		Do ("wait 6");
+		Assert.True (Shown ("Canvas/LevelComplete"));
+		Assert.True (PlayerPrefs.GetInt ("CollectStars_Level2") > 0);
+		Assert.Equal (1, PlayerPrefsX.GetIntArray ("LevelArray") [2]);
+		Assert.Equal (2, PlayerPrefs.GetInt ("TotalLevel_Complete"));
 	}
 }
