@@ -118,3 +118,112 @@ public class LevelEndTests
 		Assert.Equal (2, PlayerPrefs.GetInt ("TotalLevel_Complete"));
 	}
 }
+
+public class KitchenRuleTests
+{
+	static AccessVariables Level () { return Find ("PositionController").GetComponent<AccessVariables> (); }
+	static ChefHandler Chef () { return Find ("chef").GetComponent<ChefHandler> (); }
+	static UtensilHandler Machine (int id) { return Find ("Utensils/" + id).GetComponent<UtensilHandler> (); }
+
+	[Fact]
+	public void MachineRefusesAnIngredientItDoesNotCook ()
+	{
+		Kitchen.Level (2);
+		Kitchen.Tap ("Items/3");
+		Do ("wait 2");
+		Kitchen.Tap ("Utensils/104");
+		Do ("wait 3");
+		Assert.Empty (Machine (104).UtensilContainList);
+		Assert.Contains (3, new[] { Chef ().RightHandValue, Chef ().LeftHandValue });
+
+		Kitchen.Tap ("Utensils/101");
+		Do ("wait 3");
+		Assert.Equal (new List<int> { 404 }, Machine (101).UtensilContainList);
+	}
+
+	[Fact]
+	public void DishLeftOnThePanBurnsAndIsThrownAwayAtACost ()
+	{
+		Kitchen.Level (2);
+		Kitchen.Serve ();
+		int goal = Level ().Recent_Goal;
+		Kitchen.Tap ("Items/3");
+		Do ("wait 2");
+		Kitchen.Tap ("Utensils/101");
+		Kitchen.Cook (101);
+		Assert.Equal (404, Machine (101).UtensilContainList [0]);
+		Do ("wait 12");
+		Assert.Equal (110, Machine (101).UtensilContainList [0]);
+		Assert.Equal (1, PlayerPrefs.GetInt ("TotalBurn_Dishes"));
+
+		Kitchen.Tap ("Items/3");
+		Do ("wait 2");
+		int cost = Chef ().RightHandValue == 3 ? Chef ().RightHand_ItemCost : Chef ().LeftHand_ItemCost;
+		Kitchen.Tap ("Dustbin/1000");
+		Do ("wait 3");
+		Assert.Equal (0, Chef ().RightHandValue + Chef ().LeftHandValue);
+		Assert.Equal (goal - Math.Max (1, (int)Math.Ceiling (cost * 0.25)), Level ().Recent_Goal);
+		Assert.Equal (1, PlayerPrefs.GetInt ("TotalFeed_Dishes"));
+	}
+
+	[Fact]
+	public void StorageKeepsADishForLater ()
+	{
+		Kitchen.Level (2, () => PlayerPrefs.SetInt ("LevelUtensil_108", 108));
+		Kitchen.Tap ("Items/3");
+		Do ("wait 2");
+		Kitchen.Tap ("Utensils/101");
+		Kitchen.Cook (101);
+		Kitchen.Tap ("Utensils/101");
+		Do ("wait 2");
+		Kitchen.Tap ("Storage/1001");
+		Do ("wait 3");
+		StorageHandler storage = Find ("Storage/1001").GetComponent<StorageHandler> ();
+		Assert.Equal (404, storage.StorageContainValue);
+		Assert.Equal (0, Chef ().RightHandValue + Chef ().LeftHandValue);
+		Assert.True (storage.storageobject.activeSelf);
+	}
+
+	[Fact]
+	public void CustomerWhoWaitsTooLongLeavesUnserved ()
+	{
+		Kitchen.Level (2);
+		for (int i = 0; i < 60 && PlayerPrefs.GetInt ("TotalLose_Customer") == 0; i++)
+			Do ("wait 1");
+		Assert.Equal (1, PlayerPrefs.GetInt ("TotalLose_Customer"));
+		Assert.Equal (1, Level ().Lost_Customer);
+		Assert.Equal (0, PlayerPrefs.GetInt ("TotalServe_Customer"));
+	}
+
+	[Fact]
+	public void TappingACustomerWithoutTheDishShowsTheRecipe ()
+	{
+		Kitchen.Level (2);
+		for (int i = 0; i < 20 && Kitchen.Customers ().Length == 0; i++)
+			Do ("wait 1");
+		Kitchen.Tap (Kitchen.Customers () [0]);
+		Assert.True (Shown ("Canvas/Recipe_Prompt"));
+		Assert.True (Find ("Canvas/Recipe_Prompt").GetComponent<RecipeHandler> ().block [0].Block.activeSelf);
+	}
+
+	[Fact]
+	public void CoinsFlyFromTheSeatOfTheCustomerServed ()
+	{
+		Kitchen.Level (2);
+		for (int i = 0; i < 20 && Kitchen.Customers ().Length == 0; i++)
+			Do ("wait 1");
+		CustomerDown customer = Kitchen.Customers () [0];
+		int seat = customer.Index;
+		var (items, machine) = customer.OrderID == 404 ? (3, 101) : (5, 104);
+		Kitchen.Tap ("Items/" + items);
+		Do ("wait 2");
+		Kitchen.Tap ("Utensils/" + machine);
+		Kitchen.Cook (machine);
+		Kitchen.Tap ("Utensils/" + machine);
+		Do ("wait 2");
+		Kitchen.Tap (customer);
+		for (int i = 0; i < 90 && !Find ("EarnCoinsPositions/Coin_" + (seat + 1)).activeSelf; i++)
+			EngineHost.RunFrames (1);
+		Assert.True (Find ("EarnCoinsPositions/Coin_" + (seat + 1)).activeSelf);
+	}
+}
