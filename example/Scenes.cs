@@ -212,6 +212,8 @@ public static class Scenes
 		ui.Loading_Screen.AddComponent<LoadingScreenGamePlay> ();
 		ui.Booster_Prompt = Obj ("Canvas/Booster_Prompt", false);
 		ui.Booster_Prompt.AddComponent<BoosterHandler> ().BoosterPurchase_Prompt = Enumerable.Range (0, 4).Select (i => new BoosterHandler.BoosterPuechasePrompt ()).ToArray ();
+		foreach (string booster in new[] { "NeverBurn", "DoubleProfit", "FastCooking", "InstantServe" })
+			Obj ("Canvas/Booster_Prompt/" + booster);
 		ui.Recipe_Prompt = Obj ("Canvas/Recipe_Prompt", false);
 		ui.Recipe_Prompt.AddComponent<RecipeHandler> ().block = Enumerable.Range (0, 3).Select (i => new RecipeHandler.Blocks {
 			set1 = new RecipeHandler.Set1 { Item = new Image[1] },

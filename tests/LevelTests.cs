@@ -227,3 +227,65 @@ public class KitchenRuleTests
 		Assert.True (Find ("EarnCoinsPositions/Coin_" + (seat + 1)).activeSelf);
 	}
 }
+
+public class BoosterTests
+{
+	const string Boosters = "Canvas/Booster_Prompt";
+	static AccessVariables Level () { return Find ("PositionController").GetComponent<AccessVariables> (); }
+
+	static void Use (string booster)
+	{
+		Kitchen.Level (9, () => PlayerPrefs.SetInt (booster, 1));
+		Do ("press Canvas UIManager.Booster_Btn");
+		Assert.True (Shown (Boosters));
+		Do ("press " + Boosters + " BoosterHandler.BoosterUse_btn @" + Boosters + "/" + booster, "press Canvas UIManager.Booster_Prompt_Close", "wait 1");
+		Assert.Equal (0, PlayerPrefs.GetInt (booster));
+	}
+
+	[Fact]
+	public void DoubleProfitPaysTwiceForADish ()
+	{
+		Use ("DoubleProfit");
+		Assert.True (Level ().isDoubleProfit);
+		int goal = Level ().Recent_Goal;
+		CustomerDown customer = Kitchen.Serve ();
+		int cost = int.Parse (Level ().dict_Cost [customer.OrderID.ToString ()]);
+		Assert.True (Level ().Recent_Goal - goal >= 2 * cost);
+	}
+
+	[Fact]
+	public void NeverBurnKeepsAReadyDish ()
+	{
+		Use ("NeverBurn");
+		Kitchen.Tap ("Items/5");
+		Do ("wait 2");
+		Kitchen.Tap ("Utensils/104");
+		Kitchen.Cook (104);
+		Do ("wait 15");
+		Assert.Equal (624, Find ("Utensils/104").GetComponent<UtensilHandler> ().UtensilContainList [0]);
+	}
+
+	[Fact]
+	public void FastCookingCooksInATenthOfTheTime ()
+	{
+		Use ("FastCooking");
+		Kitchen.Tap ("Items/5");
+		Do ("wait 2");
+		Kitchen.Tap ("Utensils/104");
+		Do ("wait 3");
+		Assert.False (Find ("Utensils/104").GetComponent<UtensilHandler> ().isPrepare);
+		Assert.Equal (624, Find ("Utensils/104").GetComponent<UtensilHandler> ().UtensilContainList [0]);
+	}
+
+	[Fact]
+	public void InstantServeServesACustomerWithNoDish ()
+	{
+		Use ("InstantServe");
+		for (int i = 0; i < 20 && Kitchen.Customers ().Length == 0; i++)
+			Do ("wait 1");
+		Kitchen.Tap (Kitchen.Customers () [0]);
+		Do ("wait 1");
+		Assert.Equal (1, PlayerPrefs.GetInt ("TotalServe_Customer"));
+		Assert.True (Level ().Recent_Goal > 0);
+	}
+}
