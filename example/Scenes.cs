@@ -227,6 +227,9 @@ public static class Scenes
 			Obj ("Canvas/" + prompt + "/Panel").GetComponent<Animation> ();
 		Find ("Canvas/LevelComplete/Panel").GetComponent<Animation> ().clip = Clip ("LevelComplete_Prompt_In", 1f);
 		ui.LevelComplete = Find ("Canvas/LevelComplete");
+		ui.LevelComplete_WV = Obj ("Canvas/LevelComplete/WatchVideo_Btn");
+		ui.WatchVideo_Prompt = Obj ("Canvas/WatchVideo_Prompt", false);
+		ui.LevelTimer = Obj ("Canvas/LevelTimer", false);
 		ui.LevelFailed = Find ("Canvas/LevelFailed");
 		ui.Pause_Prompt = Find ("Canvas/Pause_Prompt");
 		ui.PurchaseFail_prompt = Find ("Canvas/PurchaseFail_prompt");

@@ -289,3 +289,102 @@ public class BoosterTests
 		Assert.True (Level ().Recent_Goal > 0);
 	}
 }
+
+public class LevelOutcomeTests
+{
+	static AccessVariables Level () { return Find ("PositionController").GetComponent<AccessVariables> (); }
+
+	static void Until (string path, int seconds)
+	{
+		for (int i = 0; i < seconds && !Shown (path); i++)
+			Do ("wait 1");
+		Assert.True (Shown (path));
+	}
+
+	[Fact]
+	public void LostLevelOffersAVideoForMoreCustomersOnceThenFails ()
+	{
+		Kitchen.Level (2);
+		Until ("Canvas/WatchVideo_Prompt", 600);
+		Do ("press Canvas UIManager.LevelFailed_WatchVideo_Btn");
+		Assert.Equal (10, Level ().Total_Customer);
+		Assert.False (Shown ("Canvas/WatchVideo_Prompt"));
+		Assert.True (AccessVariables.isGamePlay);
+
+		Until ("Canvas/LevelFailed", 600);
+		Assert.Equal (0, PlayerPrefsX.GetIntArray ("LevelArray") [2]);
+		Assert.Equal (0, PlayerPrefs.GetInt ("CollectStars_Level2"));
+	}
+
+	[Fact]
+	public void PauseStopsTheLevelUntilResumed ()
+	{
+		Kitchen.Level (2);
+		for (int i = 0; i < 20 && Kitchen.Customers ().Length == 0; i++)
+			Do ("wait 1");
+		CustomerDown customer = Kitchen.Customers () [0];
+		Do ("press Canvas UIManager.Pause_Btn");
+		float patience = customer.Cust_Wait_time;
+		Do ("wait 5");
+		Assert.Equal (patience, customer.Cust_Wait_time);
+		Assert.True (Shown ("Canvas/Pause_Prompt"));
+
+		Do ("press Canvas UIManager.Resume_Btn", "wait 2");
+		Assert.True (customer.Cust_Wait_time < patience);
+		Assert.False (Shown ("Canvas/Pause_Prompt"));
+	}
+
+	[Fact]
+	public void ReplayRestartsTheLevelAndHomeReturnsToTheMap ()
+	{
+		Kitchen.Level (2);
+		Do ("wait 10", "press Canvas UIManager.Replay_Btn", "wait 1");
+		Assert.Equal (2, AccessVariables.LevelValue);
+		Assert.Equal (0, Level ().Customer_Genrated);
+		Assert.True (Shown ("Canvas/Level_Task_Prompt2"));
+
+		Do ("press Canvas UIManager.mainMenu_Btn", "wait 4");
+		Assert.Equal ("MainMenu", EngineHost.SceneName);
+		Assert.True (Shown ("Canvas/LevelScreen"));
+	}
+
+	[Fact]
+	public void WonLevelGivesAVideoBonusAndLeadsToTheNextLevelOnTheMap ()
+	{
+		Kitchen.Level (2);
+		for (int i = 0; i < 12 && !Shown ("Canvas/LevelComplete"); i++)
+			Kitchen.Serve ();
+		Until ("Canvas/LevelComplete", 10);
+		Do ("wait 3");
+		int coins = PlayerPrefs.GetInt ("TotalCoin"), earned = Level ().Recent_Goal + UIManager.Instance.ComboAmount;
+		Do ("press Canvas UIManager.LevelComplete_WatchVideo_Btn", "wait 2");
+		Assert.Equal (coins + (int)(earned * 0.1f), PlayerPrefs.GetInt ("TotalCoin"));
+
+		Do ("press Canvas UIManager.NextLevel_Btn", "wait 4", "wait 5");
+		Assert.Equal ("MainMenu", EngineHost.SceneName);
+		Assert.True (Shown ("Canvas/LevelPlay_Prompt"));
+		Assert.Equal (3, AccessVariables.LevelValue);
+	}
+}
+
+public class TimedLevelTests
+{
+	[Fact]
+	public void TimedLevelEndsWhenItsClockRunsOut ()
+	{
+		Kitchen.Level (41, () => {
+			foreach (int machine in new[] { 105, 106, 107, 108, 109, 110 })
+				PlayerPrefs.SetInt ("LevelUtensil_" + machine, machine);
+		});
+		Assert.Equal (AccessVariables.LevelFinish.Time_Based, Find ("PositionController").GetComponent<AccessVariables> ().Level_Finish);
+		float time = AccessVariables.LevelTime;
+		Do ("wait 10");
+		Assert.True (Shown ("Canvas/LevelTimer"));
+		Assert.InRange (AccessVariables.LevelTime, time - 11, time - 9);
+
+		Do ("wait " + (int)time);
+		Assert.False (AccessVariables.isGamePlay);
+		Do ("wait 3");
+		Assert.True (Shown ("Canvas/LevelFailed"));
+	}
+}
