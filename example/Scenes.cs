@@ -237,6 +237,7 @@ public static class Scenes
 		ui.Tutorial_Prompt = Obj ("Canvas/Tutorial_Prompt", false);
 		foreach (string part in new[] { "Tutorial_Text", "Tutorial_Arrow", "Tutorial_BlackImage", "Tutorail_Bg", "Tutorial_Box", "Tutorial_Tap_Btn" })
 			typeof (UIManager).GetField (part).SetValue (ui, Obj ("Canvas/Tutorial_Prompt/" + part));
+		Obj ("Canvas/Tutorial_Prompt/Tutorial_Box/Panel");
 		ui.Total_Coin_Text = Obj ("Canvas/GameDetails/Total_Coin_Text");
 		ui.Coin_Image = Part<Image> ("Canvas/GameDetails/Coin_Image");
 

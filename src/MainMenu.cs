@@ -76,10 +76,11 @@ public class MainMenu : MonoBehaviour
 				isUtensilPurchased = true;
 				MachineStore_Prompt.SetActive (true);
 				MachineStore_Prompt.transform.GetChild (0).animation.Play ("Store_prompt_anim_In");
-				if (isTutorial) {
+				if (isTutorial && tuto_Count == 14) {
 					tuto_Count = 15;
 					TutorailHandler ();
-				}
+				} else if (isTutorial)
+					MachineStore_Prompt.GetComponent<StoreHandler> ().Utensil_BtnTuto ();
 				return;
 			}
 		}
