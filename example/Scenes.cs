@@ -286,6 +286,9 @@ public static class Scenes
 		level.KitchenDoor = Obj ("Kitchen/Door");
 		Obj ("Kitchen/Door/Shutter");
 
+		// A walk to the floor queues item 0, whose tick the chef clears on arrival
+		Add<GettingPos> ("Floor").transform.position = new Vector3 (0, -3, 0);
+		Obj ("Items/0/Tick");
 		ChefHandler chef = Add<ChefHandler> ("chef");
 		chef.LeftHand = Obj ("chef/LeftHand");
 		chef.RightHand = Obj ("chef/RightHand");

@@ -388,3 +388,31 @@ public class TimedLevelTests
 		Assert.True (Shown ("Canvas/LevelFailed"));
 	}
 }
+
+public class ChefTests
+{
+	static ChefHandler Chef () { return Find ("chef").GetComponent<ChefHandler> (); }
+
+	[Fact]
+	public void ChefCarriesAnIngredientToTheMachineAndTheDishBackFromIt ()
+	{
+		Kitchen.Level (2);
+		Kitchen.Tap ("Items/3");
+		Do ("wait 2");
+		Assert.Contains (3, new[] { Chef ().RightHandValue, Chef ().LeftHandValue });
+		Kitchen.Tap ("Utensils/101");
+		Do ("wait 3");
+		Assert.True (Find ("Canvas/ItemsTimer/101/0").GetComponent<Image> ().fillAmount < 1);
+		Assert.Equal (0, Chef ().RightHandValue + Chef ().LeftHandValue);
+
+		Kitchen.Cook (101);
+		Kitchen.Tap ("Utensils/101/Rect");
+		Do ("wait 2");
+		Assert.Contains (404, new[] { Chef ().RightHandValue, Chef ().LeftHandValue });
+		Assert.Empty (Find ("Utensils/101").GetComponent<UtensilHandler> ().UtensilContainList);
+
+		Kitchen.Tap ("Floor");
+		Do ("wait 2");
+		Assert.Equal (Find ("Floor").transform.position, Find ("chef").transform.position);
+	}
+}
