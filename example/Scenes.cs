@@ -13,6 +13,7 @@ public static class Scenes
 		{ "MainMenu", MainMenuScene },
 		{ "WorkStart", WorkStart },
 		{ "Santa", Santa },
+		{ "Prototype", Prototype },
 	};
 
 	static readonly string[] Sounds = {
@@ -54,7 +55,8 @@ public static class Scenes
 		menu.Title_Prompt = Obj ("Canvas/Title_Prompt");
 		TitleAnimation title = menu.Title_Prompt.AddComponent<TitleAnimation> ();
 		State (menu.Title_Prompt, "tittle", 1f, ("AnimationStart", 1f));
-		State (menu.Title_Prompt, "title_animation", 2f, ("PuchSound", 0.5f), ("BounceSound", 1f), ("HornSound", 1.5f), ("AnimationStop", 2f));
+		State (menu.Title_Prompt, "title_animation", 2f, ("PuchSound", 0.5f), ("BounceSound", 1f), ("HornSound", 1.5f), ("AnimationStop", 2f), ("TitleAnimationFinish", 2f));
+		menu.Title_Prompt.AddComponent<TitlePage> ();
 		menu.Story = Obj ("Canvas/Story", false);
 		StoryHandler story = menu.Story.AddComponent<StoryHandler> ();
 		story.S_Animator = title.p_animator = menu.Story.GetComponent<Animator> ();
@@ -152,6 +154,8 @@ public static class Scenes
 		menu.MachineStore_Prompt = Obj ("Canvas/MachineStore_Prompt", false);
 		StoreHandler store = menu.MachineStore_Prompt.AddComponent<StoreHandler> ();
 		Obj ("Canvas/MachineStore_Prompt/Panel").GetComponent<Animation> ().AddClip (Clip ("Store_prompt_anim_In", 0.5f), "Store_prompt_anim_In");
+		store.Utensil_Btn1 = Obj ("Canvas/MachineStore_Prompt/Panel/Tabs/Utensil_Btn");
+		store.Utensil_Btn1.AddComponent<StoreAnimation> ().Utensil_Btn = store.Utensil_Btn1.GetComponent<Image> ();
 		store.dynascrooll = Add<DynamicScrollView> ("Canvas/MachineStore_Prompt/Panel/Scroll");
 		store.dynascrooll.scrollRect = store.dynascrooll.gameObject.AddComponent<ScrollRect> ();
 		GameObject List (string name, string slot, int count)
@@ -187,6 +191,48 @@ public static class Scenes
 		store.Food_Desc = Add<StoreDescHandler> ("Canvas/MachineStore_Prompt/Panel/Food_Desc").gameObject;
 		store.Card_Coin_Desc = Add<StoreDescHandler> ("Canvas/MachineStore_Prompt/Panel/Card_Coin_Desc").gameObject;
 		store.Primium_Booster_Desc = Add<StoreDescHandler> ("Canvas/MachineStore_Prompt/Panel/Primium_Booster_Desc").gameObject;
+	}
+
+	// The prototype kitchen: the chef carries an egg, a burger or a corn between his hands, the
+	// frying pan, the boiler and a customer; beside it the small test scripts
+	static void Prototype ()
+	{
+		Add<PositionController> ("PositionController");
+		for (int i = 1; i <= 6; i++)
+			Obj ("ServePositions/pos_" + i).transform.position = new Vector3 (i - 3, -2, 0);
+		ChefService chef = Add<ChefService> ("chef");
+		chef.ItemSprite = new[] { "egg", "burger", "corn" }.Select (n => new Sprite { name = n }).ToArray ();
+		Obj ("chef/ItemInHand1");
+		Obj ("chef/ItemInHand2").tag = "omelette";
+		foreach (string item in new[] { "egg", "burger", "corn" })
+			Add<PickItem> ("Kitchen/" + item);
+		Add<DropItm> ("Kitchen/Drop");
+		chef.Frypan = Obj ("Kitchen/Frypan");
+		chef.Boiler = Obj ("Kitchen/Boiler");
+		int at = 2, click = 11;
+		foreach (GameObject utensil in new[] { chef.Frypan, chef.Boiler }) {
+			OrderPlace place = utensil.AddComponent<OrderPlace> ();
+			place.PosID = at++;
+			place.WhichUtensilClick = click++;
+		}
+		chef.Customer2 = Obj ("Kitchen/Customer2");
+		chef.Customer2.tag = "customer";
+		ServeItems serve = chef.Customer2.AddComponent<ServeItems> ();
+		serve.PosID = 4;
+		serve.WhichCustomerClick = 13;
+		Obj ("Kitchen/Customer2/order/omelette").tag = "omelette";
+
+		Add<ListFetch> ("Tests/ListFetch");
+		Add<TestScript> ("Tests/TestScript");
+		Add<Test> ("Tests/Test");
+		Add<SaveData> ("Tests/SaveData");
+		Add<CircleTouch> ("Tests/Circle");
+		Add<ring_child> ("Tests/Circle/Ring");
+		Add<PartcleLayer> ("Tests/Particles");
+		Obj ("Tests/Particles/Sparks");
+		Find ("Tests/Particles").GetComponent<CanvasGroup> ().alpha = 0.5f;
+		Add<IgnoreTransparentArea> ("Tests/Particles");
+		Add<IgnoreTransparentArea> ("Tests/Panel");
 	}
 
 	static void Santa ()
