@@ -31,6 +31,7 @@ public static class Player
 		"show PATH | hide PATH       a button wired to SetActive\n" +
 		"enter PATH | exit PATH      a trigger entering or leaving the object\n" +
 		"mouse X Y                   move the pointer\n" +
+		"key NAME                    press a key (Escape) for a frame\n" +
 		"wait SECONDS                let the game run\n" +
 		"print PATH                  the object and its children: active, text, sprite, fill\n" +
 		"prefs [KEY...]              PlayerPrefs keys\n";
@@ -63,6 +64,12 @@ public static class Player
 			case "exit":
 				Send (Target (), w [0] == "enter" ? "OnTriggerEnter" : "OnTriggerExit", null);
 				break;
+			case "key":
+				KeyCode key = Enum.Parse<KeyCode> (w [1]);
+				Input.HeldKeys.Add (key);
+				EngineHost.RunFrames (1);
+				Input.HeldKeys.Remove (key);
+				return "";
 			case "mouse":
 				Input.mousePosition = new Vector3 (float.Parse (w [1]), float.Parse (w [2]));
 				break;

@@ -39,15 +39,21 @@ public static class Kitchen
 
 	public static void Tap (string path) { Do ("tap " + path); }
 
-	/// <summary>Cooks the first customer's order and hands it to a customer who ordered it, if one
-	/// still waits; waits for a customer first if none sits.</summary>
-	public static CustomerDown Serve ()
+	/// <summary>The first customer seated, after waiting up to half a minute for one; null if none comes.</summary>
+	public static CustomerDown Seated ()
 	{
 		for (int i = 0; i < 30 && Customers ().Length == 0; i++)
 			Do ("wait 1");
-		if (Customers ().Length == 0)
+		return Customers ().FirstOrDefault ();
+	}
+
+	/// <summary>Cooks the first customer's order and hands it to a customer who ordered it, if one
+	/// still waits.</summary>
+	public static CustomerDown Serve ()
+	{
+		if (Seated () == null)
 			return null;
-		int order = Customers ().First ().OrderID;
+		int order = Seated ().OrderID;
 		var (items, machine) = Recipes [order];
 		foreach (int item in items)
 			Tap ("Items/" + item);
@@ -199,9 +205,7 @@ public class KitchenRuleTests
 	public void TappingACustomerWithoutTheDishShowsTheRecipe ()
 	{
 		Kitchen.Level (2);
-		for (int i = 0; i < 20 && Kitchen.Customers ().Length == 0; i++)
-			Do ("wait 1");
-		Kitchen.Tap (Kitchen.Customers () [0]);
+		Kitchen.Tap (Kitchen.Seated ());
 		Assert.True (Shown ("Canvas/Recipe_Prompt"));
 		Assert.True (Find ("Canvas/Recipe_Prompt").GetComponent<RecipeHandler> ().block [0].Block.activeSelf);
 	}
@@ -210,9 +214,7 @@ public class KitchenRuleTests
 	public void CoinsFlyFromTheSeatOfTheCustomerServed ()
 	{
 		Kitchen.Level (2);
-		for (int i = 0; i < 20 && Kitchen.Customers ().Length == 0; i++)
-			Do ("wait 1");
-		CustomerDown customer = Kitchen.Customers () [0];
+		CustomerDown customer = Kitchen.Seated ();
 		int seat = customer.Index;
 		var (items, machine) = customer.OrderID == 404 ? (3, 101) : (5, 104);
 		Kitchen.Tap ("Items/" + items);
@@ -281,9 +283,7 @@ public class BoosterTests
 	public void InstantServeServesACustomerWithNoDish ()
 	{
 		Use ("InstantServe");
-		for (int i = 0; i < 20 && Kitchen.Customers ().Length == 0; i++)
-			Do ("wait 1");
-		Kitchen.Tap (Kitchen.Customers () [0]);
+		Kitchen.Tap (Kitchen.Seated ());
 		Do ("wait 1");
 		Assert.Equal (1, PlayerPrefs.GetInt ("TotalServe_Customer"));
 		Assert.True (Level ().Recent_Goal > 0);
@@ -320,16 +320,14 @@ public class LevelOutcomeTests
 	public void PauseStopsTheLevelUntilResumed ()
 	{
 		Kitchen.Level (2);
-		for (int i = 0; i < 20 && Kitchen.Customers ().Length == 0; i++)
-			Do ("wait 1");
-		CustomerDown customer = Kitchen.Customers () [0];
+		CustomerDown customer = Kitchen.Seated ();
 		Do ("press Canvas UIManager.Pause_Btn");
 		float patience = customer.Cust_Wait_time;
 		Do ("wait 5");
 		Assert.Equal (patience, customer.Cust_Wait_time);
 		Assert.True (Shown ("Canvas/Pause_Prompt"));
 
-		Do ("press Canvas UIManager.Resume_Btn", "wait 2");
+		Do ("key Escape", "wait 2");
 		Assert.True (customer.Cust_Wait_time < patience);
 		Assert.False (Shown ("Canvas/Pause_Prompt"));
 	}

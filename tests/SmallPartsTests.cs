@@ -125,10 +125,9 @@ public class SmallPartsTests
 	public void CustomerFaceChangesAsItWaits ()
 	{
 		Kitchen.Level (2);
-		for (int i = 0; i < 20 && Kitchen.Customers ().Length == 0; i++)
-			Do ("wait 1");
+		CustomerDown customer = Kitchen.Seated ();
 		Do ("wait 3");
-		string face = Kitchen.Customers () [0].Customer.GetComponent<SpriteRenderer> ().sprite.name;
+		string face = customer.Customer.GetComponent<SpriteRenderer> ().sprite.name;
 		Assert.StartsWith ("Face_", face);
 	}
 }

@@ -222,7 +222,6 @@ namespace UnityEngine
 		}
 
 		internal static void After (float seconds, Action act) { timers.Add ((Time.time + seconds, act)); }
-		internal static void CancelTimers (Func<Action, bool> which) { timers.RemoveAll (t => which (t.act)); }
 
 		internal static void DestroyLater (Object obj, float t)
 		{
@@ -242,28 +241,13 @@ namespace UnityEngine
 			return new Coroutine (EngineHost.Start (this, body, methodName));
 		}
 		public void StopCoroutine (string methodName) { EngineHost.Stop (this, r => r.name == methodName); }
-		public void StopCoroutine (Coroutine routine) { EngineHost.Stop (this, r => r == routine.routine); }
-		public void StopAllCoroutines () { EngineHost.Stop (this, r => true); }
 
 		public void Invoke (string methodName, float time)
 		{
-			EngineHost.After (time, new Invocation (this, methodName).Run);
-		}
-		public void CancelInvoke (string methodName)
-		{
-			EngineHost.CancelTimers (a => a.Target is Invocation i && i.owner == (object)this && i.method == methodName);
-		}
-
-		class Invocation
-		{
-			public readonly MonoBehaviour owner;
-			public readonly string method;
-			public Invocation (MonoBehaviour owner, string method) { this.owner = owner; this.method = method; }
-			public void Run ()
-			{
-				if (owner != null)
-					owner.Call (method, null);
-			}
+			EngineHost.After (time, () => {
+				if (this != null)
+					Call (methodName, null);
+			});
 		}
 	}
 

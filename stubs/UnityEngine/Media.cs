@@ -109,15 +109,13 @@ namespace UnityEngine
 		public static readonly List<string> Played = new List<string> ();
 		public AudioClip clip;
 		public float volume = 1;
-		public bool isPlaying { get; private set; }
 
 		public void Play ()
 		{
-			isPlaying = true;
 			if (clip != null)
 				Played.Add (clip.name);
 		}
-		public void Stop () { isPlaying = false; }
+		public void Stop () { }
 		public static void PlayClipAtPoint (AudioClip clip, Vector3 position) { Played.Add (clip.name); }
 	}
 

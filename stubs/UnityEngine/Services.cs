@@ -39,9 +39,8 @@ namespace UnityEngine
 
 	public static class Handheld
 	{
-		/// <summary>No device here: the count of vibrations asked for.</summary>
-		public static int Vibrations { get; private set; }
-		public static void Vibrate () { Vibrations++; }
+		// No device here to vibrate.
+		public static void Vibrate () { }
 	}
 
 	public static class PlayerPrefs
