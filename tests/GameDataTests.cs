@@ -8,7 +8,7 @@ public class GameDataTests
 	public void CoinsAndUnlockedLevelsLastAcrossANewStart ()
 	{
 		EngineHost.Reset ();
-		PlayerPrefs.FilePath = Path.GetTempFileName ();
+		PlayerPrefs.FilePath = Path.Combine (Path.GetTempPath (), "restaurant-tests-prefs.txt");
 		File.Delete (PlayerPrefs.FilePath);
 		GameData first = new GameObject ("GameData").AddComponent<GameData> ();
 		EngineHost.RunFrames (1);

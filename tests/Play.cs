@@ -14,7 +14,7 @@ public static class Play
 
 	public static void Start (string scene = "MainMenu", Action prepare = null)
 	{
-		string prefs = Path.GetTempFileName ();
+		string prefs = Path.Combine (Path.GetTempPath (), "restaurant-tests-prefs.txt");
 		File.Delete (prefs);
 		PlayerPrefs.FilePath = prefs;
 		prepare?.Invoke ();
