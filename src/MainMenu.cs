@@ -121,7 +121,7 @@ public class MainMenu : MonoBehaviour
 			Tutorial_Prompt.SetActive (false);
 			break;
 		case 26:
-			OpenStoreTab (store, store.Primium_Btn);
+			OpenStoreTab (store.Primium_Btn);
 			tuto_Count = 27;
 			Tutorial_Text.text = "You won premium cards. Convert them into a premium ingredient.";
 			break;
@@ -147,7 +147,7 @@ public class MainMenu : MonoBehaviour
 			Tutorial_Text.text = "Now play level 3.";
 			break;
 		case 37:
-			OpenStoreTab (store, store.Boosters_Btn);
+			OpenStoreTab (store.Boosters_Btn);
 			tuto_Count = 38;
 			Tutorial_Text.text = "You won booster cards. Convert them into boosters.";
 			break;
@@ -161,7 +161,7 @@ public class MainMenu : MonoBehaviour
 	}
 
 	//The store's tabs answer no taps during the tutorial, so the tutorial opens its tab itself
-	void OpenStoreTab (StoreHandler store, Action tab)
+	void OpenStoreTab (Action tab)
 	{
 		MachineStore_Prompt.SetActive (true);
 		isTutorial = false;

@@ -51,9 +51,10 @@ public static class Kitchen
 	/// still waits.</summary>
 	public static CustomerDown Serve ()
 	{
-		if (Seated () == null)
+		CustomerDown first = Seated ();
+		if (first == null)
 			return null;
-		int order = Seated ().OrderID;
+		int order = first.OrderID;
 		var (items, machine) = Recipes [order];
 		foreach (int item in items)
 			Tap ("Items/" + item);
