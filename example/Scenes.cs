@@ -203,7 +203,7 @@ public static class Scenes
 		ChefService chef = Add<ChefService> ("chef");
 		chef.ItemSprite = new[] { "egg", "burger", "corn" }.Select (n => new Sprite { name = n }).ToArray ();
 		Obj ("chef/ItemInHand1");
-		Obj ("chef/ItemInHand2").tag = "omelette";
+		Obj ("chef/ItemInHand2");
 		foreach (string item in new[] { "egg", "burger", "corn" })
 			Add<PickItem> ("Kitchen/" + item);
 		Add<DropItm> ("Kitchen/Drop");

@@ -12,11 +12,14 @@ public class OrderPlace : MonoBehaviour {
     public int WhichUtensilClick;
     public Utensils utensil = new Utensils();
     public Hands hand = new Hands();
+    int ItemID;
+    ChefService Cs;
     
     // Use this for initialization
     void Start ()
     {
         PosC = GameObject.Find("PositionController").GetComponent<PositionController>();
+        Cs = GameObject.Find("chef").GetComponent<ChefService>();
         utensil = Utensils.Null;
     }
 	
@@ -45,6 +48,30 @@ public class OrderPlace : MonoBehaviour {
 
     void ChefReachedUten()
     {
+        if (hand == Hands.Empty)
+        {
+            int inHands = Cs.ItemInHand1Value + Cs.ItemInHand2Value;
+            PosC.WhichItemClickID = 10;
+            Cs.SendMessage("CheckWhichIDSprite");
+            ItemID = inHands - Cs.ItemInHand1Value - Cs.ItemInHand2Value;
+            if (ItemID > 0)
+            {
+                hand = Hands.Full;
+                GetComponent<SpriteRenderer>().sprite = Sprite_2;
+                StartCoroutine(BakedItem());
+            }
+        }
+        else if (GetComponent<SpriteRenderer>().sprite == Sprite_3 && Cs.setHandPos2 == SetHandPos1.Empty)
+        {
+            Cs.ItemInHand2.GetComponent<SpriteRenderer>().sprite = Sprite_3;
+            Cs.ItemInHand2.GetComponent<SpriteRenderer>().enabled = true;
+            Cs.ItemInHand2.tag = (ItemID == 1 && gameObject == Cs.Frypan) ? "omelette" : "Untagged";
+            Cs.ItemInHand2Value = ItemID;
+            Cs.setHandPos2 = SetHandPos1.Full;
+            GetComponent<SpriteRenderer>().sprite = Sprite_1;
+            hand = Hands.Empty;
+            utensil = Utensils.Null;
+        }
     }
 
     IEnumerator BakedItem()

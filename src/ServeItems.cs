@@ -39,6 +39,9 @@ public class ServeItems : MonoBehaviour
                     Debug.Log("tag match");
                     child.gameObject.SetActive(false);
                     Cs.ItemInHand2.GetComponent<SpriteRenderer>().enabled = false;
+                    Cs.ItemInHand2.tag = "Untagged";
+                    Cs.ItemInHand2Value = 0;
+                    Cs.setHandPos2 = SetHandPos1.Empty;
                     customer.transform.FindChild("order").gameObject.SetActive(false);
                 }
             }

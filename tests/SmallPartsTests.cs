@@ -24,11 +24,33 @@ public class PrototypeKitchenTests
 		Assert.Equal (SetHandPos1.Empty, Chef ().setHandPos2);
 		Assert.Equal (2, Chef ().ItemInHand1Value);
 
-		Do ("tap Kitchen/corn", "wait 2", "tap Kitchen/Frypan", "wait 2");
-		Assert.Equal (OrderPlace.Utensils.CookingStart, Find ("Kitchen/Frypan").GetComponent<OrderPlace> ().utensil);
+		Do ("tap Kitchen/Drop", "wait 2", "tap Kitchen/egg", "wait 2", "tap Kitchen/Frypan", "wait 2");
+		OrderPlace pan = Find ("Kitchen/Frypan").GetComponent<OrderPlace> ();
+		Assert.Equal ((0, 0), (Chef ().ItemInHand2Value, Chef ().ItemInHand1Value));
+		Assert.Equal (pan.Sprite_2, pan.GetComponent<SpriteRenderer> ().sprite);
+		Do ("tap Kitchen/Customer2", "wait 2");
+		Assert.True (Find ("Kitchen/Customer2/order").activeSelf);
+
+		Do ("wait 10", "tap Kitchen/Frypan", "wait 2");
+		Assert.Equal (pan.Sprite_1, pan.GetComponent<SpriteRenderer> ().sprite);
+		Assert.Equal ("omelette", Find ("chef/ItemInHand2").tag);
 		Do ("tap Kitchen/Customer2", "wait 2");
 		Assert.False (Find ("Kitchen/Customer2/order").activeSelf);
 		Assert.False (Find ("chef/ItemInHand2").GetComponent<SpriteRenderer> ().enabled);
+		Do ("tap Kitchen/corn", "wait 2");
+		Assert.Equal (3, Chef ().ItemInHand2Value);
+	}
+
+	[Fact]
+	public void BoiledDishOrBurgerIsRefusedByTheOmeletteOrder ()
+	{
+		Start ("Prototype");
+		Do ("tap Kitchen/burger", "wait 2", "tap Kitchen/Customer2", "wait 2");
+		Assert.True (Find ("Kitchen/Customer2/order").activeSelf);
+		Do ("tap Kitchen/Drop", "wait 2", "tap Kitchen/egg", "wait 2", "tap Kitchen/Boiler", "wait 12", "tap Kitchen/Boiler", "wait 2");
+		Assert.Equal (1, Chef ().ItemInHand2Value);
+		Do ("tap Kitchen/Customer2", "wait 2");
+		Assert.True (Find ("Kitchen/Customer2/order").activeSelf);
 	}
 }
 
