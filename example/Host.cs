@@ -55,11 +55,13 @@ public static class Host
 	// Fills what the scene left unset and starts the scene's roots.
 	static void Complete (string placeholderPath)
 	{
-		placeholders = Obj (placeholderPath);
+		GameObject scene = Obj (placeholderPath);
 		foreach (GameObject go in startActive.Keys.ToList ())
 			foreach (MonoBehaviour script in go.GetComponentsInChildren<MonoBehaviour> (true))
-				if (script.GetType ().Assembly == typeof (MainMenu).Assembly)
+				if (script.GetType ().Assembly == typeof (MainMenu).Assembly) {
+					placeholders = prefabs.Contains (script.gameObject) ? script.gameObject : scene;
 					Fill (script, script.GetType ().Name + ".");
+				}
 		prefabs.ForEach (EngineHost.MakePrefab);
 		var roots = startActive.Where (p => p.Key.transform.parent == null && p.Value && !prefabs.Contains (p.Key)).Select (p => p.Key).ToList ();
 		startActive.Clear ();
@@ -131,7 +133,7 @@ public static class Host
 	}
 
 	// Unset references get blank placeholders, as missing art is: objects and parts under
-	// "Placeholders", assets named after their field; unset scripts are the scene's own.
+	// "Placeholders" (a prefab's under the prefab), assets named after their field; unset scripts are the scene's own.
 	static void Fill (object target, string prefix)
 	{
 		for (Type type = target.GetType (); type != null && type != typeof (MonoBehaviour); type = type.BaseType)

@@ -26,10 +26,10 @@ public static class Program
 public static class Player
 {
 	public const string Help =
-		"tap PATH                    tap an object (OnMouseDown)\n" +
+		"tap PATH                    tap a shown object (OnMouseDown)\n" +
 		"press PATH Script.Method [ARG]  a button: the method, with an int, a text or @PATH for an object\n" +
 		"show PATH | hide PATH       a button wired to SetActive\n" +
-		"enter PATH | exit PATH      a trigger entering or leaving the object\n" +
+		"enter PATH | exit PATH      a trigger entering or leaving the shown object\n" +
 		"mouse X Y                   move the pointer\n" +
 		"key NAME                    press a key (Escape) for a frame\n" +
 		"wait SECONDS                let the game run\n" +
@@ -91,11 +91,13 @@ public static class Player
 		return "";
 	}
 
+	// As the engine, only to an object that is shown
 	static void Send (GameObject go, string method, object arg)
 	{
-		foreach (Component c in EngineHost.ComponentsOf (go).ToList ())
-			if (c is MonoBehaviour)
-				EngineHost.Call (c, method, arg);
+		if (go.activeInHierarchy)
+			foreach (Component c in EngineHost.ComponentsOf (go).ToList ())
+				if (c is MonoBehaviour)
+					EngineHost.Call (c, method, arg);
 	}
 
 	static string Print (GameObject go, string indent)

@@ -89,7 +89,6 @@ public static class Scenes
 		// A new machine's splash, then the level's prompt
 		menu.MachineUnlock_Splash = Obj ("Canvas/MachineUnlock_Splash", false);
 		menu.MachineUnlock_Splash.AddComponent<EventCall> ().levels = levels;
-		menu.MachineUnlock_Splash.AddComponent<MachineBuy_Detail> ();
 		menu.MachineUnlock_Splash.GetComponent<Animation> ().clip = Clip ("MachineSplash", 2f, ("StopAnimation", 2f));
 		menu.SplashMachine_img = Part<Image> ("Canvas/MachineUnlock_Splash/Machine_Image");
 		menu.SplashMachine_Text = Part<Text> ("Canvas/MachineUnlock_Splash/Machine_Name");
@@ -156,6 +155,10 @@ public static class Scenes
 		Obj ("Canvas/MachineStore_Prompt/Panel").GetComponent<Animation> ().AddClip (Clip ("Store_prompt_anim_In", 0.5f), "Store_prompt_anim_In");
 		store.Utensil_Btn1 = Obj ("Canvas/MachineStore_Prompt/Panel/Tabs/Utensil_Btn");
 		store.Utensil_Btn1.AddComponent<StoreAnimation> ().Utensil_Btn = store.Utensil_Btn1.GetComponent<Image> ();
+		MachineBuy_Detail locked = Add<MachineBuy_Detail> ("Canvas/MachineStore_Prompt/Panel/PromptLocked", false);
+		store.PromptLocked = locked.gameObject;
+		locked.Machine_Name = Obj ("Canvas/MachineStore_Prompt/Panel/PromptLocked/Machine_Name");
+		locked.Machine_Image = Obj ("Canvas/MachineStore_Prompt/Panel/PromptLocked/Machine_Image");
 		store.dynascrooll = Add<DynamicScrollView> ("Canvas/MachineStore_Prompt/Panel/Scroll");
 		store.dynascrooll.scrollRect = store.dynascrooll.gameObject.AddComponent<ScrollRect> ();
 		GameObject List (string name, string slot, int count)
@@ -355,7 +358,7 @@ public static class Scenes
 			string path = "Customer_" + i;
 			CustomerDown customer = Prefab (path).AddComponent<CustomerDown> ();
 			customer.gameObject.AddComponent<CustomerSound> ();
-			State (customer.gameObject, "Customers_fade_in", 0.5f);
+			State (customer.gameObject, "Customers_fade_in", 0.5f, ("FadeIn_Anim_Event", 0.5f));
 			State (customer.gameObject, "Customers_fade_out", 0.5f);
 			customer.Order1 = Obj (path + "/Order/Dish");
 			Obj (path + "/Order/Dish").AddComponent<ShowRecipe> ();

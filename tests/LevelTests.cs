@@ -97,6 +97,9 @@ public class LevelTests
 		Do ("wait 1");
 		Assert.Equal ("ShutterOpen 1", Find ("Kitchen/Door").GetComponent<Animator> ().Playing);
 		Assert.True (AccessVariables.isGamePlay);
+		Kitchen.Seated ();
+		Do ("wait 1");
+		Assert.Equal ("5", UIManager.Instance.RemainingCust_Text.GetComponent<Text> ().text);
 	}
 
 	[Fact]
@@ -136,6 +139,7 @@ public class KitchenRuleTests
 	public void MachineRefusesAnIngredientItDoesNotCook ()
 	{
 		Kitchen.Level (2);
+		Kitchen.Tap ("Items/1");
 		Kitchen.Tap ("Items/3");
 		Do ("wait 2");
 		Kitchen.Tap ("Utensils/104");
@@ -307,6 +311,7 @@ public class LevelOutcomeTests
 	{
 		Kitchen.Level (2);
 		Until ("Canvas/WatchVideo_Prompt", 600);
+		Assert.True (Level ().isShutter);
 		Do ("press Canvas UIManager.LevelFailed_WatchVideo_Btn");
 		Assert.Equal (10, Level ().Total_Customer);
 		Assert.False (Shown ("Canvas/WatchVideo_Prompt"));

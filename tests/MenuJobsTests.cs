@@ -238,6 +238,7 @@ public class MenuJobsTests
 		int reward = PlayerPrefs.GetInt ("TotalDailyReward_Coins");
 		Assert.True (reward > 0);
 		Assert.Equal (100 + reward, PlayerPrefs.GetInt ("TotalCoin"));
+		Assert.Equal (reward + " COIN", Text ("Canvas/DailyReward_Prompt/Rewards/Reward_1/SetDailyRewardValues.Name"));
 		Assert.Equal (DateTime.Now.Date, DateTime.FromBinary (long.Parse (PlayerPrefs.GetString ("LastClaimDate"))));
 		Assert.False (Shown ("Canvas/DailyReward_Prompt/Rewards/Reward_2"));
 	}

@@ -38,6 +38,7 @@ public class MenuTests
 		menu.CheckNewUtensil (2);
 		Assert.True (Shown ("Canvas/MachineStore_Prompt"));
 		Assert.Equal (104, menu.NewUtensil_Add);
+		Assert.Equal ("OVEN", Text ("Canvas/MachineStore_Prompt/Panel/PromptLocked/Machine_Name"));
 		Assert.False (Shown ("Canvas/LevelPlay_Prompt"));
 
 		menu.CheckNewUtensil (1);
