@@ -110,11 +110,10 @@ public class CustomerDown : MonoBehaviour {
 
 
 	public void CustomerDestroy(){
-		UIManager.Instance.Total_serve_customers = gamedata.LoadTotalServe_Customer();
 		if (ch.RightHandValue == OrderID) {
 			StopCoroutine ("CustomerTimer");
 			UIManager.Instance.Total_serve_customers += 1;
-			gamedata.SaveTotalServe_Customer(UIManager.Instance.Total_serve_customers);
+			gamedata.SaveTotalServe_Customer(gamedata.LoadTotalServe_Customer() + 1);
 			ch.RightHandValue = 0;
 			ch.RightHand.GetComponent<SpriteRenderer> ().sprite = null;
 			if (access_var.dict_Cost.ContainsKey (OrderID.ToString ())) {
@@ -147,7 +146,7 @@ public class CustomerDown : MonoBehaviour {
 		} else if (ch.LeftHandValue == OrderID) {
 			StopCoroutine ("CustomerTimer");
 			UIManager.Instance.Total_serve_customers += 1;
-			gamedata.SaveTotalServe_Customer(UIManager.Instance.Total_serve_customers);
+			gamedata.SaveTotalServe_Customer(gamedata.LoadTotalServe_Customer() + 1);
 			ch.LeftHandValue = 0;
 			ch.LeftHand.GetComponent<SpriteRenderer> ().sprite = null;
 			if (access_var.dict_Cost.ContainsKey (OrderID.ToString ())) {
@@ -309,9 +308,8 @@ public class CustomerDown : MonoBehaviour {
 	void InstantServe(){
 		StopCoroutine ("CustomerTimer");
 		chandler.isinsantserve = true;
-		UIManager.Instance.Total_serve_customers = gamedata.LoadTotalServe_Customer();
 		UIManager.Instance.Total_serve_customers += 1;
-		gamedata.SaveTotalServe_Customer(UIManager.Instance.Total_serve_customers);
+		gamedata.SaveTotalServe_Customer(gamedata.LoadTotalServe_Customer() + 1);
 		if (access_var.dict_cost_temp.ContainsKey (OrderID.ToString ())) {
 			if (access_var.isDoubleProfit) {
 				access_var.Recent_Goal += int.Parse (access_var.dict_cost_temp [OrderID.ToString ()])*2;

@@ -621,13 +621,16 @@ public class CustomerHandler : MonoBehaviour
             availableSeatForCustomers[i] = true;
         }
 
-        for (int i = 0; i < access_var.No_Of_Orders.Count; ++i)
+        do
         {
-            for (int j = 0; j < order_list[i]; ++j)
+            for (int i = 0; i < access_var.No_Of_Orders.Count; ++i)
             {
-                shuffle_order_list.Add(access_var.No_Of_Orders[i]);
+                for (int j = 0; j < order_list[i]; ++j)
+                {
+                    shuffle_order_list.Add(access_var.No_Of_Orders[i]);
+                }
             }
-        }
+        } while (shuffle_order_list.Count < access_var.Total_Customer - access_var.Customer_Genrated);
 
         reshuffle(shuffle_order_list);
         canCreateNewCustomer = true;

@@ -50,7 +50,7 @@ public class DailyRewards : MonoBehaviour
 		
 			int second_day = int.Parse (Current_Day.ToString ().Substring (1));
 		
-			Day_1.sprite = Days_Image [1];
+			Day_1.sprite = Days_Image [Current_Day / 10];
 			Day_2.sprite = Days_Image [second_day];
 			Day_1.SetNativeSize ();
 			Day_2.SetNativeSize ();

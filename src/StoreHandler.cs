@@ -956,7 +956,7 @@ public class StoreHandler : MonoBehaviour
                 }
                 else
                 {
-                    currencypurchase.WatchVideo_Text.text = "Add\n1" + "\n" + "CAPS.";
+                    currencypurchase.WatchVideo_Text.text = "Add\n2" + "\n" + "CAPS.";
                     WV_Amount = 2;
                 }
                 WV_Price();

@@ -118,11 +118,13 @@ public class LevelEndTests
 	[Fact]
 	public void WinningALevelSavesItsStarsAndOpensTheNext ()
 	{
-		Kitchen.Level (2);
+		Kitchen.Level (2, () => PlayerPrefs.SetInt ("TotalServe_Customer", 3));
 		for (int i = 0; i < 12 && !Find ("Canvas/LevelComplete").activeSelf && !Find ("Canvas/LevelFailed").activeSelf; i++)
 			Kitchen.Serve ();
 		Do ("wait 6");
 		Assert.True (Shown ("Canvas/LevelComplete"));
+		int served = PlayerPrefs.GetInt ("TotalServe_Customer") - 3;
+		Assert.Equal ((served == 6 ? 100 : served, served == 6 ? 1 : 0), (PlayerPrefs.GetInt ("ServeCustomer_Level2"), PlayerPrefs.GetInt ("CompleteLevel_with_AllCustomer")));
 		Assert.True (PlayerPrefs.GetInt ("CollectStars_Level2") > 0);
 		Assert.Equal (1, PlayerPrefsX.GetIntArray ("LevelArray") [2]);
 		Assert.Equal (2, PlayerPrefs.GetInt ("TotalLevel_Complete"));
@@ -309,17 +311,18 @@ public class LevelOutcomeTests
 	[Fact]
 	public void LostLevelOffersAVideoForMoreCustomersOnceThenFails ()
 	{
-		Kitchen.Level (2);
+		Kitchen.Level (1);
 		Until ("Canvas/WatchVideo_Prompt", 600);
 		Assert.True (Level ().isShutter);
 		Do ("press Canvas UIManager.LevelFailed_WatchVideo_Btn");
-		Assert.Equal (10, Level ().Total_Customer);
+		Assert.Equal (7, Level ().Total_Customer);
 		Assert.False (Shown ("Canvas/WatchVideo_Prompt"));
 		Assert.True (AccessVariables.isGamePlay);
 
 		Until ("Canvas/LevelFailed", 600);
-		Assert.Equal (0, PlayerPrefsX.GetIntArray ("LevelArray") [2]);
-		Assert.Equal (0, PlayerPrefs.GetInt ("CollectStars_Level2"));
+		Assert.Equal (7, Level ().Customer_Genrated);
+		Assert.Equal (0, PlayerPrefsX.GetIntArray ("LevelArray") [1]);
+		Assert.Equal (0, PlayerPrefs.GetInt ("CollectStars_Level1"));
 	}
 
 	[Fact]

@@ -304,7 +304,7 @@ public class RewardsAndSoundTests
 	}
 
 	[Fact]
-	public void StoreVideoGivesTheCoinsAPurchaseLacks ()
+	public void StoreVideoGivesTheCoinsOrCapsAPurchaseLacks ()
 	{
 		Start (prepare: () => {
 			Progress (2, 104);
@@ -315,6 +315,11 @@ public class RewardsAndSoundTests
 		int lacking = Find (store + "/Panel/Scroll/Machines/Machine_4").GetComponent<MachinePurchased> ().Price - 1000;
 		Do ("press " + store + " StoreHandler.Store_WatchVideo_Btn", "wait 2");
 		Assert.Equal (1000 + lacking, PlayerPrefs.GetInt ("TotalCoin"));
+
+		Do ("press " + store + " StoreHandler.Primium_Btn", "wait 1", "press " + store + "/Panel/Scroll/Premium/Primimum_23 MachinePurchased.Buy1_Btn");
+		Assert.Equal ("Add\n2\nCAPS.", Text ("Placeholders/StoreHandler.currencypurchase.WatchVideo_Text"));
+		Do ("press " + store + " StoreHandler.Store_WatchVideo_Btn", "wait 2");
+		Assert.Equal (2, PlayerPrefs.GetInt ("TotalGems"));
 	}
 
 	[Fact]

@@ -52,11 +52,13 @@ public class MenuTests
 		Start (prepare: () => {
 			Progress (1);
 			PlayerPrefs.SetString ("LastClaimDate", DateTime.Now.Date.AddDays (-1).ToBinary ().ToString ());
-			PlayerPrefs.SetInt ("Current_Day", 2);
+			PlayerPrefs.SetInt ("Current_Day", 24);
 		});
 		Do ("wait 4");
 		Assert.True (Shown ("Canvas/DailyReward_Prompt"));
-		Assert.Equal (3, PlayerPrefs.GetInt ("Current_Day"));
+		Assert.Equal (25, PlayerPrefs.GetInt ("Current_Day"));
+		DailyRewards days = Find ("Canvas/DailyReward_Prompt").GetComponent<DailyRewards> ();
+		Assert.Equal ("Day_2 Day_5", days.Day_1.sprite.name + " " + days.Day_2.sprite.name);
 
 		Start (prepare: () => Progress (1));
 		Do ("wait 4");
