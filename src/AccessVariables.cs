@@ -306,6 +306,7 @@ public class AccessVariables : MonoBehaviour
         MixingBoardObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Clear();
         WaffleMachineObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Clear();
         ToasterObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Clear();
+        SaucePanObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Clear();
         // Empties the order list for the same reason, so Recipe_Process sees only this level's
         // codes.
         No_Of_Orders.Clear();

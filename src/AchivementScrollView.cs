@@ -205,7 +205,7 @@ public class AchivementScrollView : MonoBehaviour
    /// </summary>
     public void AddNewElement()
     {
-		InitializeNewItem(gridLayout.transform.childCount+1 + "",1);
+		InitializeNewItem(gridLayout.transform.childCount + "",gridLayout.transform.childCount-1);
 		SetContentHeight ();
 
 		// In a ScrollRect a normalized vertical position of 0 is the bottom, so this glides to the
@@ -224,8 +224,8 @@ public class AchivementScrollView : MonoBehaviour
 
 	public void SetScrollNewPosition()
 	{
-		// Index is a field and is only written when a pending flag is found, so a value from an
-		// earlier call stays otherwise.
+		// Index starts at 0 on each call and is written only when a pending flag is found.
+		Index = 0;
 		for (int i = 0; i < gridLayout.transform.childCount; i++) {
 
 			switch (i) {

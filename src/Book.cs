@@ -250,13 +250,21 @@ public partial class Book : MonoBehaviour
 
     /// <summary>
     /// Runs on every enable, so reopening the book resets the page index to zero and clears both
-    /// the bookmark and flip-in-progress flags.
+    /// the bookmark and flip-in-progress flags. Once Start has set the book up, the first spread,
+    /// its recipe and its tab are shown again, and a turn cut off by the close no longer blocks
+    /// drags.
     /// </summary>
     void OnEnable()
     {
         currentPage = 0;
         ispageTurn = false;
         isBookmark_Clicked = false;
+        if (Current_Mode != null)
+        {
+            UpdateSprites();
+            SetRecipeName(currentPage);
+            SetModeTag();
+        }
     }
 
     /// <summary>
@@ -714,8 +722,8 @@ public partial class Book : MonoBehaviour
    }
 
     /// <summary>
-    /// Ends a drag: the page goes forward or back, and 0.1 s later the tab highlight is matched to
-    /// the current page.
+    /// Ends a drag: the page goes forward or back, and Flip matches the tab highlight to the page
+    /// the turn ends on.
     /// </summary>
     public void OnMouseRelease()
     {
@@ -724,9 +732,6 @@ public partial class Book : MonoBehaviour
         if (!ispageTurn && interactable)
         {
             ReleasePage();
-            // SetModeTag runs 0.1 s after release and reads currentPage as it stands at that
-            // moment.
-            Invoke("SetModeTag", 0.1f);
         }
     }
     
@@ -983,6 +988,9 @@ public partial class Book : MonoBehaviour
        isturnclip = false;
 
         UpdateSprites();
+        // A dragged turn is over: the tab follows the new page. Bookmark jumps set their own tab.
+        if (!ispageTurn)
+            SetModeTag();
         Shadow.gameObject.SetActive(false);
         ShadowLTR.gameObject.SetActive(false);
 

@@ -190,9 +190,11 @@ public class ChefService : MonoBehaviour
 
             case 12:
                 Boiler.GetComponent<OrderPlace>().SendMessage("ChefReachedUten");
+                pc.WhichItemClickID = 0;
                 break;
 
             case 13 : Customer2.GetComponent<ServeItems>().SendMessage("ChefReachedCust");
+                pc.WhichItemClickID = 0;
                 break;
 
             default:

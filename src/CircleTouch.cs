@@ -16,7 +16,7 @@ public class CircleTouch : MonoBehaviour {
 				float mag = (Input.mousePosition - Start_Pos).magnitude;
 				mag = mag / 20f;
 				if(mag != prev){
-					transform.localEulerAngles = new Vector3(0, 0, transform.localEulerAngles.z - mag);
+					transform.localEulerAngles = new Vector3(0, 0, transform.localEulerAngles.z - (mag - prev));
 					prev = mag;
 				}
 			}
@@ -25,7 +25,7 @@ public class CircleTouch : MonoBehaviour {
 				float mag = (Input.mousePosition - Start_Pos).magnitude;
 				mag = mag/20f;
 				if (mag != prev){
-					transform.localEulerAngles = new Vector3(0,0, transform.localEulerAngles.z + mag);
+					transform.localEulerAngles = new Vector3(0,0, transform.localEulerAngles.z + (mag - prev));
 					prev = mag;
 				}
 			}
@@ -39,6 +39,7 @@ public class CircleTouch : MonoBehaviour {
 	public void CircleTouchStart(){
 		istouch = true;
 		Start_Pos = Input.mousePosition;
+		prev = 0;
 		Debug.Log ("Start Pos " + Start_Pos);
 	}
 	

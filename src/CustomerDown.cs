@@ -252,7 +252,7 @@ public class CustomerDown : MonoBehaviour {
 		} 
 
 		if (pc.ServeCustomer.Count > 0) {
-			pc.ServeCustomer.RemoveAt (0);
+			pc.ServeCustomer.Remove (gameObject);
 		}
 		pc.ServePos.Remove (GameObject.Find ("ServePositions/pos_" + PosID.ToString ()).gameObject);
 		GetComponent<Animator> ().Play ("Customers_fade_out");

@@ -214,16 +214,16 @@ public class DustbinHandler : MonoBehaviour {
 			float punishValue = totalLevelCoin - deducted;
 			access_var.Recent_Goal = access_var.Recent_Goal - deducted;
 
-			iTween.ValueTo (this.gameObject, iTween.Hash ("from", totalLevelCoin, "to", punishValue, "time", 0.5f, "easetype", iTween.EaseType.easeInOutCubic, "onupdate", "CoinUpdate", "oncomplete", "TotalCoinUpdated"));
+			iTween.ValueTo (this.gameObject, iTween.Hash ("from", (float)totalLevelCoin, "to", punishValue, "time", 0.5f, "easetype", iTween.EaseType.easeInOutCubic, "onupdate", "CoinUpdate", "oncomplete", "TotalCoinUpdated"));
 		}
 	}
 
 	/// <summary>
 	/// Called by iTween on every tween step, and writes the value it receives into the coin text.
 	/// </summary>
-	void CoinUpdate(int newValue)
+	void CoinUpdate(float newValue)
 	{
-		UIManager.Instance.Total_Coin_Text.GetComponent<Text> ().text = "" + newValue;
+		UIManager.Instance.Total_Coin_Text.GetComponent<Text> ().text = "" + (int)newValue;
 	}
 
 	void TotalCoinUpdated()

@@ -168,16 +168,16 @@ public class DynamicScrollView : MonoBehaviour
         while (i < 1.0f)
         {
             i += rate * Time.deltaTime;
-            scrollRect.verticalNormalizedPosition = Mathf.Lerp(from, target, i);
+            scrollRect.horizontalNormalizedPosition = Mathf.Lerp(from, target, i);
             yield return 0;
         }
     }
 
     public void AddNewElement()
     {
-        InitializeNewItem("" + (scrollContent.transform.childCount + 1), 1, 1);
+        InitializeNewItem("" + scrollContent.transform.childCount, scrollContent.transform.childCount - 1, 1);
         SetContentHeight();
-        StartCoroutine(MoveTowardsTarget(0.2f, scrollRect.verticalNormalizedPosition, 0f));
+        StartCoroutine(MoveTowardsTarget(0.2f, scrollRect.horizontalNormalizedPosition, 1f));
     }
     void UpdatedStoreList(int i, GameObject Machine_List, List<int> list, int newItemAdd)
     {

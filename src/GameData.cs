@@ -224,7 +224,7 @@ public int Achivement_22;
 	}
 	public int LoadDoubleProfitCards()
 	{
-		return PlayerPrefs.GetInt ("DoubleProfitCards",100);
+		return PlayerPrefs.GetInt ("DoubleProfitCards",0);
 	}
 	public void SaveInstantServeCards(int cards)
 	{

@@ -1719,7 +1719,7 @@ public class MachinePurchased : MonoBehaviour
                         gamedata.SaveTotalSpendCoins_Upgrade(gamedata.LoadTotalSpendCoins_Upgrade() + Price);
                         UpgradeLevel = UpgradeLevel + 1;
                         gamedata.SaveUtensil_Upgrade(Item_ID.ToString(), UpgradeLevel);
-                        itemprice.MachinePrice_Update_By_Store(Item_ID);
+                        itemprice.ItemCostUpdate();
                         SetMachine_Details(Item_ID, 0);
                         mainmenu.MachineStore_Prompt.GetComponent<StoreHandler>().UpdateCoins();
                         mainmenu.MachineStore_Prompt.GetComponent<StoreHandler>().Utensil_Desc.GetComponent<StoreDescHandler>().DescUpdated(UpgradeLevel);
@@ -1762,7 +1762,7 @@ public class MachinePurchased : MonoBehaviour
                     UpgradeLevel = gamedata.LoadFoodUpgrade_Level(Item_ID.ToString());
                     UpgradeLevel = UpgradeLevel + 1;
                     gamedata.SaveFoodUpgrade_Level(Item_ID.ToString(), UpgradeLevel);
-                    itemprice.ItemCoatUpdate_by_Store(Item_ID);
+                    itemprice.ItemCostUpdate();
                     SetFood_Details(Item_ID);
                     mainmenu.MachineStore_Prompt.GetComponent<StoreHandler>().UpdateCoins();
                     mainmenu.MachineStore_Prompt.GetComponent<StoreHandler>().Food_Desc.GetComponent<StoreDescHandler>().DescUpdated(UpgradeLevel);

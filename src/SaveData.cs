@@ -13,8 +13,8 @@ public class SaveData : MonoBehaviour
 	{
 		filePath = Application.dataPath + "/";
 		Debug.Log("filePath "+filePath);
-		StreamReader reader = new StreamReader(filePath + fileNameLocal + fileExt);
-		DataRead(reader);
+		using (StreamReader reader = new StreamReader(filePath + fileNameLocal + fileExt))
+			DataRead(reader);
 	}
 	
 	// Update is called once per frame

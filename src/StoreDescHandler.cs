@@ -243,17 +243,17 @@ public class StoreDescHandler : MonoBehaviour {
 		case StoreHandler.Store.Store_Utensil:
 			{
 				float prev = (upg_Level - 1);
-				StartCoroutine (FillBar (prev, upg_Level, 3));
+				StartCoroutine (FillBar (prev, upg_Level, 2));
 
 				UpgradedLevel_Text.GetComponent<Text> ().text = upg_Level.ToString ();
 
 				Profit_Percentage_Text.GetComponent<Text> ().text = "20%";
-				Profit_ProgressBar1.GetComponent<Image> ().fillAmount = (upg_Level / 3f) + 0.33333334f;
-				Profit_BarInfo.GetComponent<Text> ().text = upg_Level + "/3";
+				Profit_ProgressBar1.GetComponent<Image> ().fillAmount = (upg_Level / 2f) + 0.5f;
+				Profit_BarInfo.GetComponent<Text> ().text = upg_Level + "/2";
 
 				Time_Percentage_Text.GetComponent<Text> ().text = "5%";
-				Time_ProgressBar1.GetComponent<Image> ().fillAmount = (upg_Level / 3f) + 0.33333334f;
-				Time_BarInfo.GetComponent<Text> ().text = upg_Level + "/3";
+				Time_ProgressBar1.GetComponent<Image> ().fillAmount = (upg_Level / 2f) + 0.5f;
+				Time_BarInfo.GetComponent<Text> ().text = upg_Level + "/2";
 				break;
 			}
 

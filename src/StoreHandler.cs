@@ -992,7 +992,8 @@ public class StoreHandler : MonoBehaviour
 
     void WV_Price()
     {
-
+        // Shown again only while this store's video counter is under its limit
+        currencypurchase.WatchVideo_Btn_Image.SetActive(false);
         switch (store)
         {
             case Store.Store_Utensil:

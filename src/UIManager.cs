@@ -390,6 +390,7 @@ public class UIManager : MonoBehaviour
 		}
 			
 		access_var.KitchenDoorClose();
+		ComboStop();
 		Invoke("GameOver2",1f);
 	}
 	
@@ -3154,7 +3155,7 @@ public class UIManager : MonoBehaviour
 		int rewardcoin = (int)(levelcoin * 0.1f);
 		gamedata.SaveTotalCoin(gamedata.LoadTotalCoin()+rewardcoin);
 		int levelcoin_afterReward = levelcoin + rewardcoin;
-		iTween.ValueTo(gameObject,iTween.Hash("from",levelcoin,"to",levelcoin_afterReward,"time",1f,"easetype",iTween.EaseType.easeInOutCubic,"onupdate","CoinUpdate1","oncomplete","TotalCoinUpdated1"));
+		iTween.ValueTo(gameObject,iTween.Hash("from",(float)levelcoin,"to",(float)levelcoin_afterReward,"time",1f,"easetype",iTween.EaseType.easeInOutCubic,"onupdate","CoinUpdate1","oncomplete","TotalCoinUpdated1"));
 	}
 	
 	void CoinUpdate1(float newValue)

@@ -294,6 +294,7 @@ public class UtensilHandler : MonoBehaviour {
 					} else if (BackupTempString.Count > 0) {
 						if (avoid == 0) {
 							CheckWhichIDUtensilItemMatch ();
+							ForVibrate=7;
 							if (BackupTempString.Count == 1) {
 								TempStringValue_Assign (BackupTempString [0].ToString ());
 							} 
@@ -410,6 +411,7 @@ public class UtensilHandler : MonoBehaviour {
 	void TempStringValue_Assign(string handvalue)
 	{
 		int index = 0;
+		ChefContainIndex=-1;
 		foreach (string items in ItemIsThisForNot) {
 			index++;
 			if (Filter.Count == 0) {
@@ -484,7 +486,6 @@ public class UtensilHandler : MonoBehaviour {
 				} else {
 				}
 			}
-			ChefContainIndex=-1;
 		}
 	}
 	void ReduceProcessingTime()

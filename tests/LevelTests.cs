@@ -198,14 +198,34 @@ public class KitchenRuleTests
 	}
 
 	[Fact]
-	public void CustomerWhoWaitsTooLongLeavesUnserved ()
+	public void CustomerWhoWaitsTooLongLeavesWhileTheOneTappedIsStillServed ()
 	{
 		Kitchen.Level (2);
+		// On a day with two customers at a time, both dishes of the level in hand for a later
+		// customer tapped as the first one leaves
+		for (int i = 0; i < 20 && Find ("CustomerController").GetComponent<CustomerHandler> ().CustomerShownOnScreen < 2; i++)
+			Do ("press Canvas UIManager.Replay_Btn", "wait 1", "press Canvas UIManager.Level_Task2_Close", "wait 1");
+		Kitchen.Tap ("Items/3");
+		Kitchen.Tap ("Items/5");
+		Do ("wait 3");
+		Kitchen.Tap ("Utensils/101");
+		Kitchen.Tap ("Utensils/104");
+		Do ("wait 3");
+		Kitchen.Cook (101);
+		Kitchen.Cook (104);
+		Kitchen.Tap ("Utensils/101");
+		Kitchen.Tap ("Utensils/104");
+		Do ("wait 3");
+		CustomerDown first = Kitchen.Seated ();
+		while (first.Cust_Wait_time > 0.3f)
+			EngineHost.RunFrames (1);
+		Kitchen.Tap (Kitchen.Customers ().First (c => c != first));
 		for (int i = 0; i < 60 && PlayerPrefs.GetInt ("TotalLose_Customer") == 0; i++)
 			Do ("wait 1");
 		Assert.Equal (1, PlayerPrefs.GetInt ("TotalLose_Customer"));
 		Assert.Equal (1, Level ().Lost_Customer);
-		Assert.Equal (0, PlayerPrefs.GetInt ("TotalServe_Customer"));
+		Do ("wait 2");
+		Assert.Equal (1, PlayerPrefs.GetInt ("TotalServe_Customer"));
 	}
 
 	[Fact]

@@ -121,11 +121,18 @@ public class MenuJobsTests
 		Assert.Equal (1, PlayerPrefs.GetInt ("UtensilUpgrade_104"));
 		Assert.Equal (2000 - price, PlayerPrefs.GetInt ("TotalCoin"));
 		Assert.True (oven.Price > 2000 - price);
+		Assert.Equal ("1/2", Script<StoreDescHandler> (Store + "/Panel/Utensil_Desc").Profit_BarInfo.GetComponent<Text> ().text);
 
 		Do ("press " + Slots + "Machines/Machine_4 MachinePurchased.Buy1_Btn");
 		Assert.True (Script<StoreHandler> (Store).currencypurchase.CurrencyPurchase_Prompt.activeSelf);
 		Assert.False (Script<StoreHandler> (Store).confirmation.Confirmation_Prompt.activeSelf);
 		Assert.Equal (1, PlayerPrefs.GetInt ("UtensilUpgrade_104"));
+
+		// The second upgrade's selling charge is worked out from the oven's own, as at the next start
+		PlayerPrefs.SetInt ("TotalCoin", oven.Price);
+		Do ("press " + Slots + "Machines/Machine_4 MachinePurchased.Buy1_Btn", "press " + Store + " StoreHandler.Confirm_Buy_Btn");
+		Assert.Equal (2, PlayerPrefs.GetInt ("UtensilUpgrade_104"));
+		Assert.Equal (19, Find ("GameData/ItemPrice").GetComponent<Items_Price> ().Oven_SCharge);
 	}
 
 	[Fact]
@@ -152,15 +159,17 @@ public class MenuJobsTests
 		Start (prepare: () => {
 			Progress (9);
 			PlayerPrefs.SetInt ("TotalLevel_Complete", 8);
-			PlayerPrefs.SetInt ("TotalCoin", 5000);
+			PlayerPrefs.SetInt ("TotalCoin", 8000);
 			PlayerPrefs.SetInt ("TotalGems", 10);
+			PlayerPrefs.SetInt ("FoodUpgradeLevel_3", 1);
 		});
 		Do ("wait 4", "show " + Store, "wait 1", "press " + Store + " StoreHandler.Food_Btn", "wait 1");
 		string egg = Slots + "Foods/Food_11";
-		int coins = 5000 - Script<MachinePurchased> (egg).Price;
+		int coins = 8000 - Script<MachinePurchased> (egg).Price;
 		Do ("press " + egg + " MachinePurchased.Buy1_Btn", "press " + Store + " StoreHandler.Confirm_Buy_Btn", "wait 2");
-		Assert.Equal (1, PlayerPrefs.GetInt ("FoodUpgradeLevel_3"));
+		Assert.Equal (2, PlayerPrefs.GetInt ("FoodUpgradeLevel_3"));
 		Assert.Equal (coins, PlayerPrefs.GetInt ("TotalCoin"));
+		Assert.Equal (9, Find ("GameData/ItemPrice").GetComponent<Items_Price> ().Egg_Price);
 
 		Do ("press " + Store + " StoreHandler.Primium_Btn", "wait 1");
 		string potato = Slots + "Premium/Primimum_23";
@@ -202,6 +211,9 @@ public class MenuJobsTests
 		StoreHandler store = Script<StoreHandler> (Store);
 		Do ("press " + instantServe + " MachinePurchased.Card_Convert1_Btn");
 		Assert.True (store.BoosterPurchase_Prompt.activeSelf);
+		Assert.False (store.cardconfirmation.CardConfirmation_Prompt.activeSelf);
+		// A new player has no double-profit cards either
+		Do ("press " + Slots + "Boosters/Booster_4 MachinePurchased.Card_Convert1_Btn");
 		Assert.False (store.cardconfirmation.CardConfirmation_Prompt.activeSelf);
 
 		PlayerPrefs.SetInt ("InstantServeCards", 60);
@@ -263,6 +275,9 @@ public class MenuJobsTests
 		Assert.Equal (30, levels.Target);
 		Assert.False (levels.Claim_btn.activeSelf);
 		Assert.Equal (0, MainMenu.Pending_achiv);
+
+		Do ("press Canvas/Achivement_Prompt AchivementScrollView.AddNewElement");
+		Assert.Equal (AchivementsHandler.Achivement.Achivement20, Script<AchivementsHandler> ("Canvas/Achivement_Prompt/Scroll/Grid/Achivement_18").achivement);
 	}
 }
 
@@ -287,6 +302,14 @@ public class BookTests
 		Do ("press Canvas/Book Book.Moide_2_Btn", "wait 5");
 		Assert.Equal (26, book.currentPage);
 		Assert.False (PlayerPrefsX.GetBool ("isBookTutorial"));
+
+		Do ("hide Canvas/Book", "show Canvas/Book", "wait 1");
+		Assert.Equal ("Page_0", Find ("Canvas/Book/Panel/RightNext").GetComponent<Image> ().sprite.name);
+		Assert.Equal ("Mode_Red", Find ("Canvas/Book/Tabs/Mode_1").GetComponent<Image> ().sprite.name);
+
+		Do ("press Canvas/Book Book.Moide_2_Btn", "wait 5", "mouse -390 -290", "press Canvas/Book Book.OnMouseDragLeftPage", "mouse 390 -290", "wait 0.5", "press Canvas/Book Book.OnMouseRelease", "wait 1");
+		Assert.Equal (24, book.currentPage);
+		Assert.Equal ("Mode_Red", Find ("Canvas/Book/Tabs/Mode_1").GetComponent<Image> ().sprite.name);
 	}
 }
 
@@ -320,6 +343,14 @@ public class RewardsAndSoundTests
 		Assert.Equal ("Add\n2\nCAPS.", Text ("Placeholders/StoreHandler.currencypurchase.WatchVideo_Text"));
 		Do ("press " + store + " StoreHandler.Store_WatchVideo_Btn", "wait 2");
 		Assert.Equal (2, PlayerPrefs.GetInt ("TotalGems"));
+
+		// Past its limit the store's video is offered no more
+		GameObject video = Find ("Placeholders/StoreHandler.currencypurchase.WatchVideo_Btn_Image");
+		Assert.True (video.activeSelf);
+		PlayerPrefs.SetInt ("TotalGems", 0);
+		PlayerPrefs.SetInt ("PI_WV_Counter", 3);
+		Do ("press " + store + "/Panel/Scroll/Premium/Primimum_23 MachinePurchased.Buy1_Btn");
+		Assert.False (video.activeSelf);
 	}
 
 	[Fact]

@@ -49,8 +49,10 @@ public class PrototypeKitchenTests
 		Assert.True (Find ("Kitchen/Customer2/order").activeSelf);
 		Do ("tap Kitchen/Drop", "wait 2", "tap Kitchen/egg", "wait 2", "tap Kitchen/Boiler", "wait 12", "tap Kitchen/Boiler", "wait 2");
 		Assert.Equal (1, Chef ().ItemInHand2Value);
+		Assert.Equal (0, Find ("PositionController").GetComponent<PositionController> ().WhichItemClickID);
 		Do ("tap Kitchen/Customer2", "wait 2");
 		Assert.True (Find ("Kitchen/Customer2/order").activeSelf);
+		Assert.Equal (0, Find ("PositionController").GetComponent<PositionController> ().WhichItemClickID);
 	}
 }
 
@@ -107,6 +109,9 @@ public class SmallPartsTests
 		float angle = Find ("Tests/Circle").transform.localEulerAngles.z;
 		Assert.InRange (angle, 354f, 356f);
 		Assert.Equal (0f, Find ("Tests/Circle/Ring").transform.eulerAngles.z, 3);
+		Do ("mouse 0 200", "wait 0.1");
+		angle = Find ("Tests/Circle").transform.localEulerAngles.z;
+		Assert.InRange (angle, 349f, 351f);
 		Do ("press Tests/Circle CircleTouch.CircleTouchEnd", "mouse 0 300", "wait 0.1");
 		Assert.Equal (angle, Find ("Tests/Circle").transform.localEulerAngles.z);
 	}
@@ -123,8 +128,8 @@ public class SmallPartsTests
 		Do ("press Tests/Particles PartcleLayer.ParticleLayerUp");
 		Assert.Equal (101, sparks.renderer.sortingOrder);
 
-		Assert.True (Find ("Tests/Particles").GetComponent<CanvasGroup> ().blocksRaycasts);
-		Assert.False (Find ("Tests/Panel").GetComponent<CanvasGroup> ().blocksRaycasts);
+		Assert.False (Find ("Tests/Particles").GetComponent<CanvasGroup> ().blocksRaycasts);
+		Assert.True (Find ("Tests/Panel").GetComponent<CanvasGroup> ().blocksRaycasts);
 	}
 
 	[Fact]

@@ -1,7 +1,8 @@
 // Replacement for the iTween tweening library (outside code, written here from its callers):
-// ValueTo, MoveTo and ScaleTo with a delay, a time and an ease type. Each tween is a component on
-// its target that advances with the frames; onupdate gets the current value and oncomplete is
-// sent by name to the target when it ends, as SendMessage sends them. Several tweens on one object run at once.
+// ValueTo (of floats), MoveTo and ScaleTo with a delay, a time and an ease type. Each tween is a
+// component on its target that advances with the frames; onupdate gets the current value and
+// oncomplete is sent by name to the target when it ends, as SendMessage sends them. Several tweens
+// on one object run at once.
 using System;
 using System.Collections;
 using UnityEngine;
@@ -51,8 +52,8 @@ public class iTween : MonoBehaviour
 			begun = true;
 			switch (kind) {
 			case Kind.Value:
-				start = new Vector3 (Convert.ToSingle (args ["from"]), 0);
-				end = new Vector3 (Convert.ToSingle (args ["to"]), 0);
+				start = new Vector3 ((float)args ["from"], 0);
+				end = new Vector3 ((float)args ["to"], 0);
 				break;
 			case Kind.Move:
 				start = transform.position;

@@ -154,7 +154,7 @@ namespace UnityEngine
 		{
 			bool received = false;
 			foreach (Component c in components.ToArray ())
-				received |= c.Call (methodName, value);
+				received |= c.Call (methodName, value, false);
 			if (!received)
 				Debug.LogError ("SendMessage " + methodName + " has no receiver!");
 		}
@@ -225,12 +225,16 @@ namespace UnityEngine
 		public T GetComponentInParent<T> () { return gameObject.GetComponentInParent<T> (); }
 		public void SendMessage (string methodName, object value = null) { gameObject.SendMessage (methodName, value); }
 
-		internal bool Call (string method, object value)
+		// A message's value goes to the method as it is, as the engine sends it; a player's button
+		// may give a number in the parameter's own type.
+		internal bool Call (string method, object value, bool convert = true)
 		{
 			MethodInfo m = EngineHost.FindMethod (GetType (), method);
 			if (m == null)
 				return false;
 			ParameterInfo[] p = m.GetParameters ();
+			if (!convert && p.Length > 0 && value != null && !p [0].ParameterType.IsInstanceOfType (value))
+				throw new ArgumentException (GetType ().Name + "." + method + " can't take a " + value.GetType ().Name);
 			object[] args = p.Length == 0 ? null : new[] { value is IConvertible && p [0].ParameterType.IsPrimitive ? Convert.ChangeType (value, p [0].ParameterType) : value };
 			object result = m.Invoke (this, args);
 			if (result is IEnumerator routine && this is MonoBehaviour mb)

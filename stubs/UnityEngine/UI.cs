@@ -55,7 +55,7 @@ namespace UnityEngine.UI
 	public class ScrollRect : Behaviour
 	{
 		public RectTransform content;
-		public float verticalNormalizedPosition;
+		public float verticalNormalizedPosition, horizontalNormalizedPosition;
 	}
 
 	public class GridLayoutGroup : Behaviour
