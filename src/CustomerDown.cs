@@ -72,8 +72,8 @@ public class CustomerDown : MonoBehaviour {
 				pc.isclick = true;
 				gameObject.transform.Find ("Tick").gameObject.SetActive (true);
 			} else { 
-				pc.ServePos.Add (GameObject.Find ("ServePositions/pos_" + PosID.ToString ()).gameObject);
 				if (!pc.ServeCustomer.Contains (gameObject)) {
+					pc.ServePos.Add (GameObject.Find ("ServePositions/pos_" + PosID.ToString ()).gameObject);
 					pc.ServeCustomer.Add (gameObject);
 					isOrderServed = true;
 				}
