@@ -45,14 +45,15 @@ public class PrototypeKitchenTests
 	public void BoiledDishOrBurgerIsRefusedByTheOmeletteOrder ()
 	{
 		Start ("Prototype");
+		PositionController clicks = Find ("PositionController").GetComponent<PositionController> ();
 		Do ("tap Kitchen/burger", "wait 2", "tap Kitchen/Customer2", "wait 2");
 		Assert.True (Find ("Kitchen/Customer2/order").activeSelf);
 		Do ("tap Kitchen/Drop", "wait 2", "tap Kitchen/egg", "wait 2", "tap Kitchen/Boiler", "wait 12", "tap Kitchen/Boiler", "wait 2");
 		Assert.Equal (1, Chef ().ItemInHand2Value);
-		Assert.Equal (0, Find ("PositionController").GetComponent<PositionController> ().WhichItemClickID);
+		Assert.Equal (0, clicks.WhichItemClickID);
 		Do ("tap Kitchen/Customer2", "wait 2");
 		Assert.True (Find ("Kitchen/Customer2/order").activeSelf);
-		Assert.Equal (0, Find ("PositionController").GetComponent<PositionController> ().WhichItemClickID);
+		Assert.Equal (0, clicks.WhichItemClickID);
 	}
 }
 
