@@ -36,9 +36,7 @@ public class AccessVariables : MonoBehaviour
     /// Ingredient ids. They are the case labels of SetItemPrice and are matched against the ints in
     /// gamedata.No_Of_Premium_Ingredients_added. No constant has the value 12 or 28, and the values
     /// are not in declaration order: Pasta is 23, Pesto_Sauce 26. The values must stay distinct,
-    /// since a switch with two equal case labels does not compile. Several are also reused as plain
-    /// numbers elsewhere, such as Meat as a customer count of 11, so editing a value here also
-    /// changes those levels.
+    /// since a switch with two equal case labels does not compile.
     /// </summary>
     public const int Lettuce = 1;
     public const int Tomato = 2;
@@ -51,16 +49,11 @@ public class AccessVariables : MonoBehaviour
     public const int Flour = 9;
     public const int Bread = 10;
     public const int Meat = 11;
-    /// <summary>
-    /// Milk, 13, is also the upper bound of the first backdrop range in SetModeBackground, and is
-    /// used as a customer count of 13 in several levels.
-    /// </summary>
     public const int Milk = 13;
     public const int Apple = 14;
     public const int Blueberry = 15;
     /// <summary>
-    /// Used by name as the number 16: a customer count in cases 32, 89 and 106, and an order code
-    /// in cases 72 and 73. SetItemPrice also keys its dict_Cost entry as "16".
+    /// Also an order code in cases 72 and 73. SetItemPrice keys its dict_Cost entry as "16".
     /// </summary>
     public const int Bnana = 16;
     public const int Sausage = 17;
@@ -73,10 +66,6 @@ public class AccessVariables : MonoBehaviour
     public const int Grilled_bread = 24;
     public const int Olive_Oil = 25;
     public const int Pasta = 23;
-    /// <summary>
-    /// Pizza_crust, 27, is also the upper bound of the second backdrop range in SetModeBackground,
-    /// so changing it moves which levels show Level_14_27.
-    /// </summary>
     public const int Pizza_crust = 27;
     /// <summary>
     /// Donut, 29, is also added to No_Of_Orders as an order code in cases 36, 37, 42, 43, 54 and
@@ -102,10 +91,7 @@ public class AccessVariables : MonoBehaviour
     public const int SaucePan = 111;
 
     /// <summary>
-    /// Costs are plain ints. Several also serve as level goals in FetchLevelValue: Oven_Cost in
-    /// case 16, WaterBoiler_Cost in 29 and MixingMachine_Cost in 61. MixingBowl_Cost is used in 67,
-    /// WaffleMachine_Cost in 71 and 98, MixingBoard_Cost in 39, 44, 57, 81, 92 and 109, and
-    /// Storage_Cost in 46, 60, 118 and 119. Editing one of these costs moves those goals with it.
+    /// Costs are plain ints.
     /// </summary>
     public const int Pan_Cost = 0;
     public const int WaterBoiler_Cost = 400;
@@ -184,8 +170,7 @@ public class AccessVariables : MonoBehaviour
     /// </summary>
     public static int LevelValue;
     /// <summary>
-    /// The customer limit shown in the UI for Total_Customer_Based levels. Many cases assign
-    /// another constant's value instead of a literal: Bread gives 10, Meat 11, Spaghetti 20. Cases
+    /// The customer limit shown in the UI for Total_Customer_Based levels. Cases
     /// 116 to 120 never assign it, so it keeps its inspector or earlier value there.
     /// </summary>
     public int Total_Customer;
@@ -383,12 +368,11 @@ public class AccessVariables : MonoBehaviour
             case 1://Egg Lettuce Tomato Blueberry
                 PanObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("3");
                 No_Of_Orders.Add(404);
-                // Tutorial run: 2 customers and a goal equal to the Blueberry constant, so Goal is
-                // 15. The normal run below asks for 3 customers and 30 coins.
+                // Tutorial run: 2 customers and a goal of 15. The normal run below asks for 3 customers and 30 coins.
                 if (MainMenu.isTutorial)
                 {
                     Total_Customer = 2;    
-                    Goal = Blueberry;
+                    Goal = 15;
                 }
                 else
                 {
@@ -588,9 +572,8 @@ public class AccessVariables : MonoBehaviour
                 Goal = 190;
                 Level_Finish = LevelFinish.Total_Customer_Based;
                 break;
-            // First level to use the mixing board. The customer count comes from Meat, so it is
-            // 11, and the goal from Oven_Cost, so it is 250; editing either constant changes this
-            // level. Case 17 shares the utensil strings and four orders but uses the literals 12
+            // First level to use the mixing board. The customer count is 11 and the goal 250.
+            // Case 17 shares the utensil strings and four orders but uses the literals 12
             // and 260.
             case 16://Order Salt & Pepper Potatoes
                 PanObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("7");//pepper
@@ -603,8 +586,8 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(505);//Sausage
                 No_Of_Orders.Add(127361);//sprinkle salt
                 No_Of_Orders.Add(412);//chopped potatoes
-                Total_Customer = Meat;
-                Goal = Oven_Cost;
+                Total_Customer = 11;
+                Goal = 250;
                 Level_Finish = LevelFinish.Total_Customer_Based;
                 break;
             // Same lists as case 16, with the limit and goal written as literals: 12 customers and
@@ -625,7 +608,7 @@ public class AccessVariables : MonoBehaviour
                 Level_Finish = LevelFinish.Total_Customer_Based;
                 break;
             // First level to use the mixing bowl. The chopping board takes two strings and the pan
-            // three, with five order codes. The customer count is Bread's value, 10, with a goal
+            // three, with five order codes. The customer count is 10, with a goal
             // of 370. Case 19 has identical lists and uses 12 customers and 375 coins.
             case 18://Order Fried Butter Spaghetti, Chocolate Sandwich
                 WaterBoilerObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("2_6");
@@ -641,7 +624,7 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(7858305);//CHocolate sandwich
                 No_Of_Orders.Add(505);//bun
                 No_Of_Orders.Add(127361);//Butter
-                Total_Customer = Bread;
+                Total_Customer = 10;
                 Goal = 370;
                 Level_Finish = LevelFinish.Total_Customer_Based;
                 break;
@@ -666,7 +649,7 @@ public class AccessVariables : MonoBehaviour
                 break;
             // The largest setup so far: eleven utensil strings across six utensils, with two on
             // the mixing board and five on the pan, plus six order codes. Case 21 shares the lists
-            // and the goal of 240, but takes its customer count from Bread, 10, instead of 8.
+            // and the goal of 240, but takes a customer count of 10 instead of 8.
             case 20://Order Favorite Spaghetti, Favorite Baked Sandwich
                 ChoppingBoardObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("6");
                 MixingMachineObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("2_3_6");
@@ -689,8 +672,7 @@ public class AccessVariables : MonoBehaviour
                 Goal = 240;
                 Level_Finish = LevelFinish.Total_Customer_Based;
                 break;
-            // Same lists and goal as case 20. The only change is Total_Customer, set from Bread to
-            // 10.
+            // Same lists and goal as case 20. The only change is Total_Customer, set to 10.
             case 21://Order Favorite Spaghetti, Favorite Chocolate Sandwich
                 ChoppingBoardObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("6");
                 MixingMachineObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("2_3_6");
@@ -709,30 +691,30 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(404);
                 No_Of_Orders.Add(141454);
                 No_Of_Orders.Add(624);
-                Total_Customer = Bread;
+                Total_Customer = 10;
                 Goal = 240;
                 Level_Finish = LevelFinish.Total_Customer_Based;
                 break;
             // A single order code and three utensil strings. Total_Customer is set before the
             // order code is added, which has no effect, since nothing in between reads either
-            // value. Meat makes this 11 customers with a goal of 370. Case 23 uses Bread, 10, and
+            // value. This is 11 customers with a goal of 370. Case 23 uses 10 and
             // a goal of 320.
             case 22://Order Favorite Baked Meatball
                 ChoppingBoardObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("6");
                 MixingBowlObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("3_11_721");
                 OvenObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("78016");
-                Total_Customer = Meat;
+                Total_Customer = 11;
                 No_Of_Orders.Add(8113768);
                 Goal = 370;
                 Level_Finish = LevelFinish.Total_Customer_Based;
                 break;
-            // Same three utensil strings and one order as case 22, with 10 customers from Bread
+            // Same three utensil strings and one order as case 22, with 10 customers
             // and a goal of 320.
             case 23://Order Favorite Meatball Sandwich
                 ChoppingBoardObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("6");
                 MixingBowlObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("3_11_721");
                 OvenObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("78016");
-                Total_Customer = Bread;
+                Total_Customer = 10;
                 No_Of_Orders.Add(8113768);
                 Goal = 320;
                 Level_Finish = LevelFinish.Total_Customer_Based;
@@ -791,8 +773,8 @@ public class AccessVariables : MonoBehaviour
                 break;
             // Fourteen utensil entries, with the pan taking five strings and the oven, mixing
             // board, chopping board and mixing bowl two each, plus nine order codes. The customer
-            // count is Bread's 10 and the goal 340. Case 27 adds the same pan strings in a
-            // different sequence and uses Meat's 11 with 360.
+            // count is 10 and the goal 340. Case 27 adds the same pan strings in a
+            // different sequence and uses 11 with 360.
             case 26://Order Favorite Bakes Sandwich Pizza w/ butter bread, Favorite Emerican Pizza w/ butter Bread
                 WaterBoilerObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("2_6");
                 OvenObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("5");
@@ -817,12 +799,12 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(7858305);
                 No_Of_Orders.Add(87526);
                 No_Of_Orders.Add(8113768);
-                Total_Customer = Bread;
+                Total_Customer = 10;
                 Goal = 340;
                 Level_Finish = LevelFinish.Total_Customer_Based;
                 break;
             // The same fourteen strings and nine orders as case 26, with the pan's second and
-            // third strings added in swapped order. Meat sets 11 customers and the goal is 360.
+            // third strings added in swapped order. It sets 11 customers and the goal is 360.
             case 27://Order Favorite Sandwich Pizza w toasted Peanut Butter, Favorite Emerican Pizza w/ chocolate Pepper
                 WaterBoilerObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("2_6");
                 OvenObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("5");
@@ -847,14 +829,14 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(7858305);
                 No_Of_Orders.Add(87526);
                 No_Of_Orders.Add(8113768);
-                Total_Customer = Meat;
+                Total_Customer = 11;
                 Goal = 360;
                 Level_Finish = LevelFinish.Total_Customer_Based;
                 break;
             // Plays the Mode1Unlock sound through SoundManager before configuring. This is the
             // first level shown on the Level_28_40 backdrop and the first to give the waffle
             // machine a string. Case 29 has the same lists without the sound. The goal here is
-            // 330, while case 29 uses WaterBoiler_Cost, 400; both use Meat for 11 customers.
+            // 330, while case 29 uses 400; both end after 11 customers.
             case 28:
                 SoundManager.instance.PlayingSound("Mode1Unlock");
                 WaterBoilerObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("3");
@@ -863,24 +845,24 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(408);//Milk
                 No_Of_Orders.Add(297679);//hot_chocolate
                 Goal = 330;
-                Total_Customer = Meat;
+                Total_Customer = 11;
                 Level_Finish = LevelFinish.Total_Customer_Based;
                 break;
             // Same utensil strings and two orders as case 28, without the unlock sound. The goal
-            // takes WaterBoiler_Cost's value, 400.
+            // is 400.
             case 29:
                 WaterBoilerObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("3");
                 MixingMachineObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("3_9_13");
                 WaffleMachineObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("2730");
                 No_Of_Orders.Add(408);//Milk
                 No_Of_Orders.Add(297679);//hot_chocolate
-                Goal = WaterBoiler_Cost;
-                Total_Customer = Meat;
+                Goal = 400;
+                Total_Customer = 11;
                 Level_Finish = LevelFinish.Total_Customer_Based;
                 break;
             // The Apple constant, 14, goes straight into No_Of_Orders, so it reaches
             // FoodPreparation as an order code just like the larger numbers. The customer count is
-            // Milk's 13 and the goal 340. Case 31 keeps the lists and uses Blueberry's 15 with
+            // 13 and the goal 340. Case 31 keeps the lists and uses 15 with
             // 420.
             case 30:
                 MixingMachineObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("3_9_13");
@@ -892,10 +874,10 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(408);//milk
                 No_Of_Orders.Add(Apple);//Apple
                 Goal = 340;
-                Total_Customer = Milk;
+                Total_Customer = 13;
                 Level_Finish = LevelFinish.Total_Customer_Based;
                 break;
-            // Copy of case 30's lists, with 15 customers from Blueberry and a goal of 420.
+            // Copy of case 30's lists, with 15 customers and a goal of 420.
             case 31:
                 MixingMachineObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("3_9_13");
                 WaffleMachineObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("2730");
@@ -906,12 +888,12 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(408);//milk
                 No_Of_Orders.Add(Apple);//Apple
                 Goal = 420;
-                Total_Customer = Blueberry;
+                Total_Customer = 15;
                 Level_Finish = LevelFinish.Total_Customer_Based;
                 break;
-            // First level to give the toaster a string. The customer count is Bnana's value, 16,
+            // First level to give the toaster a string. The customer count is 16,
             // with a goal of 450. Case 33 has the same four utensil strings and three orders, with
-            // Blueberry's 15 and 480.
+            // 15 and 480.
             case 32:
                 MixingMachineObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("3_9_13");
                 WaffleMachineObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("2730");
@@ -921,10 +903,10 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(1210);
                 No_Of_Orders.Add(1818);//bananana
                 Goal = 450;
-                Total_Customer = Bnana;
+                Total_Customer = 16;
                 Level_Finish = LevelFinish.Total_Customer_Based;
                 break;
-            // Same lists as case 32, with Blueberry setting 15 customers and a goal of 480.
+            // Same lists as case 32, with 15 customers and a goal of 480.
             case 33:
                 MixingMachineObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("3_9_13");
                 WaffleMachineObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("2730");
@@ -934,12 +916,12 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(1210);
                 No_Of_Orders.Add(1818);//bananana
                 Goal = 480;
-                Total_Customer = Blueberry;
+                Total_Customer = 15;
                 Level_Finish = LevelFinish.Total_Customer_Based;
                 break;
             // Six utensils take one string each, with four orders. Cases 34 and 35 share these
-            // lists. Here Blueberry gives 15 customers and the goal is 700; in case 35, Apple
-            // gives 14 and the goal is 720.
+            // lists. Here 15 customers come and the goal is 700; in case 35, 14
+            // come and the goal is 720.
             case 34:
                 WaterBoilerObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("3");
                 ToasterObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("10");
@@ -952,10 +934,10 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(408);//milk
                 No_Of_Orders.Add(173233);//TomatoToast
                 Goal = 700;
-                Total_Customer = Blueberry;
+                Total_Customer = 15;
                 Level_Finish = LevelFinish.Total_Customer_Based;
                 break;
-            // Same lists as case 34, with Apple's 14 customers and a goal of 720.
+            // Same lists as case 34, with 14 customers and a goal of 720.
             case 35:
                 WaterBoilerObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("3");
                 ToasterObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("10");
@@ -968,7 +950,7 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(408);//milk
                 No_Of_Orders.Add(173233);//TomatoToast
                 Goal = 720;
-                Total_Customer = Apple;
+                Total_Customer = 14;
                 Level_Finish = LevelFinish.Total_Customer_Based;
                 break;
             // Two ingredient constants, Apple (14) and Donut (29), sit among the six order codes
@@ -989,7 +971,7 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(1210);//MilkChocoCake
                 No_Of_Orders.Add(Donut);//Donut
                 Goal = 650;
-                Total_Customer = Blueberry;
+                Total_Customer = 15;
                 Level_Finish = LevelFinish.Total_Customer_Based;
                 break;
             // Copy of case 36's lists, with 14 customers and a goal of 630.
@@ -1008,13 +990,13 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(1210);//MilkChocoCake
                 No_Of_Orders.Add(Donut);//Donut
                 Goal = 630;
-                Total_Customer = Apple;
+                Total_Customer = 14;
                 Level_Finish = LevelFinish.Total_Customer_Based;
                 break;
             // Copies LevelValue into the static valuecontainLevel before configuring. The mixing
-            // machine and the pan each accept two strings, with four orders. Cheese gives 18
-            // customers and the goal is 850. Case 39 has the same lists, with Spaghetti's 20 and
-            // MixingBoard_Cost's 900.
+            // machine and the pan each accept two strings, with four orders. It ends after 18
+            // customers and the goal is 850. Case 39 has the same lists, with 20 and
+            // 900.
             case 38:
                 valuecontainLevel = LevelValue;
                 PanObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("17");
@@ -1029,11 +1011,11 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(31727393);//Applecholatesause
                 No_Of_Orders.Add(1818);//toamtoToast
                 Goal = 850;
-                Total_Customer = Cheese;
+                Total_Customer = 18;
                 Level_Finish = LevelFinish.Total_Customer_Based;
                 break;
-            // Also records valuecontainLevel. Same lists as case 38, with 20 customers from
-            // Spaghetti and a goal of 900 from MixingBoard_Cost.
+            // Also records valuecontainLevel. Same lists as case 38, with 20 customers
+            // and a goal of 900.
             case 39:
                 valuecontainLevel = LevelValue;
                 PanObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("17");
@@ -1047,14 +1029,14 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(233411);//Cerealfluffedwithcheese
                 No_Of_Orders.Add(31727393);//Applecholatesause
                 No_Of_Orders.Add(1818);//toamtoToast
-                Goal = MixingBoard_Cost;
-                Total_Customer = Spaghetti;
+                Goal = 900;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Total_Customer_Based;
                 break;
             // The last level on the Level_28_40 backdrop and the last customer-count level before
             // a run of time limits through case 73. Ten utensil strings, with the pan, mixing
             // bowl, mixing machine and waffle machine taking two each, and seven orders.
-            // TomatoSauce sets 21 customers and the goal is 1050.
+            // It ends after 21 customers and the goal is 1050.
             case 40://Order Cheesy Tomato Chocolate Spaghetti, Toast w Tomato Chcolate, Apple Chocolate Sauce
                 ToasterObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("10");
                 MixingMachineObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("3_18");
@@ -1074,12 +1056,12 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(297679);//Hot Choco
                 No_Of_Orders.Add(233411);//Cereal fluffed with cheese
                 Goal = 1050;
-                Total_Customer = TomatoSauce;
+                Total_Customer = 21;
                 Level_Finish = LevelFinish.Total_Customer_Based;
                 break;
             // Same utensil strings and orders as case 40, but the level ends on time. LevelTime is
             // 180, and that number is what the UI shows. Total_Customer is still set, to
-            // Spaghetti's 20, though this method does not display it for time-based levels. The
+            // 20, though this method does not display it for time-based levels. The
             // goal drops to 770.
             case 41:
                 ToasterObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("10");
@@ -1101,7 +1083,7 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(233411);//Cereal fluffed with cheese
                 Goal = 770;
                 LevelTime = 180f;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // Five utensils take one string each, with four orders including the Donut constant.
@@ -1119,7 +1101,7 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(1210);//Milk with cocoa Cake
                 Goal = 830;
                 LevelTime = 210f;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // Same lists as case 42, with a shorter limit of 180 and a lower goal of 680.
@@ -1135,11 +1117,11 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(1210);//Milk with cocoa Cake
                 Goal = 680;
                 LevelTime = 180f;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // Seven utensil strings, with the mixing machine and pan taking two each, and five
-            // orders. The goal comes from MixingBoard_Cost, 900, within a 200 limit. Case 45
+            // orders. The goal is 900, within a 200 limit. Case 45
             // repeats the lists with a goal of 950 and a limit of 220.
             case 44://Order 21Favorite 19cle Cereal fluffed with cheese, 12Ceral, RedCoverInspired TomatoChoco_pasta, 12Ceral,  Toast with TomatoChoco
                 PanObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("3");
@@ -1154,9 +1136,9 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(297679);//hot choco
                 No_Of_Orders.Add(3498);//Tomato Toast with Choco
                 No_Of_Orders.Add(375998);//MilkCock
-                Goal = MixingBoard_Cost;
+                Goal = 900;
                 LevelTime = 200f;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // Same lists as case 44, with a goal of 950 and a limit of 220.
@@ -1175,11 +1157,11 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(375998);//MilkCock
                 Goal = 950;
                 LevelTime = 220f;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // The mixing machine accepts a single-number string next to a two-part one, and the
-            // pan accepts four strings; there are five orders. The goal is Storage_Cost, 1000,
+            // pan accepts four strings; there are five orders. The goal is 1000,
             // under a 230 limit. Case 47 keeps the lists and uses 1020 and 205.
             case 46://Order Storage, Cheese Fluffed with Choco, Toast with Choco, Chicken Choco Pasta
                 PanObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("3");
@@ -1195,9 +1177,9 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(233411);//cereal fluffed with Cheese
                 No_Of_Orders.Add(1818);//Toast with Choco
                 No_Of_Orders.Add(404);//Egg
-                Goal = Storage_Cost;
+                Goal = 1000;
                 LevelTime = 230f;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // Same lists as case 46, with a goal of 1020 and a limit of 205.
@@ -1217,7 +1199,7 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(404);//Egg
                 Goal = 1020;
                 LevelTime = 205f;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // The smallest time-based setup: three utensil strings and a single order code. It
@@ -1230,7 +1212,7 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(173233);//tomaotToast
                 Goal = 1050;
                 LevelTime = 215f;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // Same three strings and one order as case 48, also recording valuecontainLevel, with
@@ -1243,7 +1225,7 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(173233);//tomaotToast
                 Goal = 1150;
                 LevelTime = 235f;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // Eleven utensil strings and nine orders; it also records valuecontainLevel. Case 51
@@ -1273,7 +1255,7 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(1818);//ToastChoco
                 Goal = 1190;
                 LevelTime = 230f;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // Plays Mode2Unlock first, then records valuecontainLevel. The utensil strings match
@@ -1303,7 +1285,7 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(375998);//tomatoToast
                 Goal = 1050;
                 LevelTime = 230f;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // The water boiler and the pan both accept the same single-number string, so one
@@ -1331,7 +1313,7 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(3498);//tomatToast
                 Goal = 1120;
                 LevelTime = 230f;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // Same lists as case 52, with a goal of 810 and a limit of 180.
@@ -1356,7 +1338,7 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(3498);//tomatToast
                 Goal = 810;
                 LevelTime = 180f;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // The mixing machine accepts two single-number strings, and there are five orders
@@ -1375,7 +1357,7 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(1818);//ToastChoco
                 Goal = 1280;
                 LevelTime = 230f;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // Same lists as case 54, with a higher goal of 1300 and a shorter limit of 210.
@@ -1392,11 +1374,11 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(1818);//ToastChoco
                 Goal = 1300;
                 LevelTime = 210f;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // Three strings on the mixing machine, one on the bowl and two on the pan, with four
-            // orders. The goal is 940 in 230. Case 57 uses MixingBoard_Cost, 900, in 190.
+            // orders. The goal is 940 in 230. Case 57 uses 900 in 190.
             case 56://Order TomatoChocoPasta,MilkCockaCake,BeanSpaghetti OliveOil, TomatoToast
                 MixingMachineObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("14");
                 MixingMachineObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("5");
@@ -1410,10 +1392,10 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(63731);//jam
                 Goal = 940;
                 LevelTime = 230f;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
-            // Same lists as case 56, with the goal from MixingBoard_Cost, 900, and a limit of 190.
+            // Same lists as case 56, with a goal of 900 and a limit of 190.
             case 57://Order TomatoChocoPasta, MilkCockaCake, BeanSpaghetti OliveOil,  TomatoToast
                 MixingMachineObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("14");
                 MixingMachineObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("5");
@@ -1425,9 +1407,9 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(3498);//Tomato Toast with Choco
                 No_Of_Orders.Add(233411);//Cereal fluffe with Cheese
                 No_Of_Orders.Add(63731);//jam
-                Goal = MixingBoard_Cost;
+                Goal = 900;
                 LevelTime = 190f;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // Fifteen utensil entries. The mixing bowl receives the same string twice, and its
@@ -1461,7 +1443,7 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(31727393);
                 Goal = 1090;
                 LevelTime = 230f;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // Sixteen utensil entries. The mixing bowl and the mixing machine each receive one
@@ -1495,12 +1477,12 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(31727393);
                 Goal = 1120;
                 LevelTime = 225f;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // The first level on the Level_60_79 backdrop. Nine utensil strings, with the waffle
-            // machine and mixing bowl taking two each, and six orders. The goal is Storage_Cost,
-            // 1000, in 230. Case 61 shares the lists and uses MixingMachine_Cost, 600, in 170.
+            // machine and mixing bowl taking two each, and six orders. The goal is
+            // 1000 in 230. Case 61 shares the lists and uses 600 in 170.
             case 60:
                 MixingMachineObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("14");
                 MixingBowlObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("13_19");
@@ -1517,12 +1499,12 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(376105);//Jam
                 No_Of_Orders.Add(275831);//Bean with Spagetti
                 No_Of_Orders.Add(297679);//hot Choco
-                Goal = Storage_Cost;
+                Goal = 1000;
                 LevelTime = 230f;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
-            // Same lists as case 60, with the goal from MixingMachine_Cost, 600, and a limit of
+            // Same lists as case 60, with a goal of 600 and a limit of
             // 170.
             case 61:
                 MixingMachineObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("14");
@@ -1540,9 +1522,9 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(376105);//Jam
                 No_Of_Orders.Add(275831);//Bean with Spagetti
                 No_Of_Orders.Add(297679);//hot Choco
-                Goal = MixingMachine_Cost;
+                Goal = 600;
                 LevelTime = 170f;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // The mixing bowl gets the same string twice, so its list ends with two equal entries.
@@ -1561,7 +1543,7 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(Apple);//Apple
                 Goal = 680;
                 LevelTime = 200f;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // Same lists as case 62, including the repeated bowl string, with a goal of 480 and a
@@ -1579,7 +1561,7 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(Apple);//Apple
                 Goal = 480;
                 LevelTime = 160f;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // Thirteen utensil entries; the water boiler receives the same string twice and keeps
@@ -1610,7 +1592,7 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(404);//Egg
                 Goal = 1370;
                 LevelTime = 230f;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // Same lists as case 64, with a higher goal of 1480 and a longer limit of 240.
@@ -1639,11 +1621,11 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(404);//Egg
                 Goal = 1480;
                 LevelTime = 240f;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // Six utensils take one string each, with four orders. The goal is 700 in 200. Case 67
-            // shares the lists with MixingBowl_Cost, 750, in 210.
+            // shares the lists with 750 in 210.
             case 66://toast with tommatoJam, MilkChocoC:ake,ommandToast
                 WaterBoilerObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("3");
                 ToasterObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("10");
@@ -1657,10 +1639,10 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(4738);//TomatoToast
                 Goal = 700;
                 LevelTime = 200f;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
-            // Same lists as case 66, with the goal from MixingBowl_Cost, 750, and a limit of 210.
+            // Same lists as case 66, with a goal of 750 and a limit of 210.
             case 67:
                 WaterBoilerObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("3");
                 ToasterObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("10");
@@ -1672,9 +1654,9 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(289163);//Milk&ChocoCake
                 No_Of_Orders.Add(1210);//TomatoToast
                 No_Of_Orders.Add(4738);//TomatoToast
-                Goal = MixingBowl_Cost;
+                Goal = 750;
                 LevelTime = 210f;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // Twelve utensil strings over six utensils and six orders. The goal is 1080 in 235,
@@ -1700,7 +1682,7 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(1818);
                 Goal = 1080;
                 LevelTime = 235f;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // Same lists as case 68, with a goal of 950 and a limit of 195.
@@ -1725,12 +1707,12 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(1818);
                 Goal = 950;
                 LevelTime = 195f;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // Sixteen utensil entries, with the pan taking four strings and the mixing board and
             // bowl three each, plus nine orders. The goal is 1060 in 245. Case 71 shares the lists
-            // and uses WaffleMachine_Cost, 1200, in 210.
+            // and uses 1200 in 210.
             case 70:
                 MixingMachineObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("5");
                 WaterBoilerObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("3");
@@ -1759,7 +1741,7 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(29409483);
                 Goal = 1060;
                 LevelTime = 245f;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // Same lists as case 70. LevelTime is set before Goal here, which changes nothing
@@ -1791,8 +1773,8 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(376105);
                 No_Of_Orders.Add(29409483);
                 LevelTime = 210f;
-                Goal = WaffleMachine_Cost;
-                Total_Customer = Spaghetti;
+                Goal = 1200;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // Six utensil strings and four orders, led by the Bnana constant, 16. The goal is 790
@@ -1810,7 +1792,7 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(29409483);//owaffle
                 LevelTime = 200f;
                 Goal = 790;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // Same lists as case 72, with a goal of 850 and a limit of 235.
@@ -1827,13 +1809,13 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(29409483);//owaffle
                 LevelTime = 235f;
                 Goal = 850;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // Returns to a customer-count ending inside the Level_60_79 range. There are fifteen
             // utensil entries; the mixing machine and the mixing bowl each receive one string
-            // twice and keep both copies. Cheese sets 18 customers and the goal is 1600. Case 75
-            // keeps the lists and uses Milk's 13 and 1400.
+            // twice and keep both copies. It ends after 18 customers and the goal is 1600. Case 75
+            // keeps the lists and uses 13 and 1400.
             case 74:
                 MixingMachineObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("3_9_13");
                 MixingBowlObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("16_2730");
@@ -1858,11 +1840,11 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(29398777);
                 No_Of_Orders.Add(376105);
                 No_Of_Orders.Add(375998);
-                Total_Customer = Cheese;
+                Total_Customer = 18;
                 Goal = 1600;
                 Level_Finish = LevelFinish.Total_Customer_Based;
                 break;
-            // Same lists, duplicates included, as case 74, with 13 customers from Milk and a goal
+            // Same lists, duplicates included, as case 74, with 13 customers and a goal
             // of 1400.
             case 75:
                 MixingMachineObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("3_9_13");
@@ -1888,12 +1870,12 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(29398777);
                 No_Of_Orders.Add(376105);
                 No_Of_Orders.Add(375998);
-                Total_Customer = Milk;
+                Total_Customer = 13;
                 Goal = 1400;
                 Level_Finish = LevelFinish.Total_Customer_Based;
                 break;
-            // Twelve utensil strings and seven orders, ending on customer count. Apple sets 14
-            // customers with a goal of 1560. Case 77 uses Meat's 11 and 1015.
+            // Twelve utensil strings and seven orders, ending on customer count. It ends after 14
+            // customers with a goal of 1560. Case 77 uses 11 and 1015.
             case 76:
                 ChoppingBoardObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("14_15_16");
                 MixingMachineObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("3_9_13");
@@ -1914,11 +1896,11 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(376105);
                 No_Of_Orders.Add(63731);
                 No_Of_Orders.Add(31727393);
-                Total_Customer = Apple;
+                Total_Customer = 14;
                 Goal = 1560;
                 Level_Finish = LevelFinish.Total_Customer_Based;
                 break;
-            // Same lists as case 76, with 11 customers from Meat and a goal of 1015.
+            // Same lists as case 76, with 11 customers and a goal of 1015.
             case 77:
                 ChoppingBoardObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("14_15_16");
                 MixingMachineObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("3_9_13");
@@ -1939,7 +1921,7 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(376105);
                 No_Of_Orders.Add(63731);
                 No_Of_Orders.Add(31727393);
-                Total_Customer = Meat;
+                Total_Customer = 11;
                 Goal = 1015;
                 Level_Finish = LevelFinish.Total_Customer_Based;
                 break;
@@ -1968,7 +1950,7 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(233411);//Cereal With cheese
                 LevelTime = 150f;
                 Goal = 890;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // Same lists as case 78, without the unlock sound, with the shortest limit in this
@@ -1994,12 +1976,12 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(233411);//Cereal With cheese
                 LevelTime = 80f;
                 Goal = 500;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // The first level on the Level_80_96 backdrop. Its utensil strings are those of case
             // 78, added in a different sequence, with the same seven orders. It ends after 12
-            // customers with a goal of 1010. Case 81 uses Bread's 10 and MixingBoard_Cost's 900.
+            // customers with a goal of 1010. Case 81 uses 10 and 900.
             case 80:
                 MixingMachineObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("3_9_13");
                 MixingBowlObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("15_2730");
@@ -2023,8 +2005,7 @@ public class AccessVariables : MonoBehaviour
                 Goal = 1010;
                 Level_Finish = LevelFinish.Total_Customer_Based;
                 break;
-            // Same lists as case 80, with 10 customers from Bread and a goal of 900 from
-            // MixingBoard_Cost.
+            // Same lists as case 80, with 10 customers and a goal of 900.
             case 81:
                 MixingMachineObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("3_9_13");
                 MixingBowlObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("15_2730");
@@ -2044,12 +2025,12 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(3498);//ToatTomatoJam
                 No_Of_Orders.Add(297679);//HotChoco
                 No_Of_Orders.Add(233411);//Cereal With cheese
-                Total_Customer = Bread;
-                Goal = MixingBoard_Cost;
+                Total_Customer = 10;
+                Goal = 900;
                 Level_Finish = LevelFinish.Total_Customer_Based;
                 break;
             // The first level to give the sauce pan an accepted string. There are four utensil
-            // strings and two orders. Milk gives 13 customers, with a goal of 1539. Case 83 shares
+            // strings and two orders. It ends after 13 customers, with a goal of 1539. Case 83 shares
             // the lists but ends on a time of 150 with a goal of 800.
             case 82:
                 WaterBoilerObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("20");
@@ -2058,7 +2039,7 @@ public class AccessVariables : MonoBehaviour
                 MixingBoardObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("2142_2442");
                 No_Of_Orders.Add(490595);
                 No_Of_Orders.Add(2675);
-                Total_Customer = Milk;
+                Total_Customer = 13;
                 Goal = 1539;
                 Level_Finish = LevelFinish.Total_Customer_Based;
                 break;
@@ -2072,7 +2053,7 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(2675);
                 LevelTime = 150f;
                 Goal = 800;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // The sauce pan and the water boiler each accept two strings, with seven strings and
@@ -2092,7 +2073,7 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(5406);
                 LevelTime = 170f;
                 Goal = 1100;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // Same lists as case 84, with a limit of 135 and a goal of 1050.
@@ -2110,12 +2091,12 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(5406);
                 LevelTime = 135f;
                 Goal = 1050;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // Eight utensil strings, with the mixing board taking three, and four orders. The
             // limit is 165 and the goal 1360. Case 87 keeps the lists and switches to a customer
-            // count from Meat, 11, with a goal of 1275.
+            // count of 11, with a goal of 1275.
             case 86:
                 ChoppingBoardObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("2");
                 WaterBoilerObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("20");
@@ -2131,10 +2112,10 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(2675);
                 LevelTime = 165f;
                 Goal = 1360;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
-            // Same lists as case 86, ending after 11 customers from Meat with a goal of 1275.
+            // Same lists as case 86, ending after 11 customers with a goal of 1275.
             case 87:
                 ChoppingBoardObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("2");
                 WaterBoilerObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("20");
@@ -2148,12 +2129,12 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(5406);
                 No_Of_Orders.Add(490595);
                 No_Of_Orders.Add(2675);
-                Total_Customer = Meat;
+                Total_Customer = 11;
                 Goal = 1275;
                 Level_Finish = LevelFinish.Total_Customer_Based;
                 break;
-            // Six utensils take one string each, with three orders. Milk gives 13 customers and
-            // the goal is 1880. Case 89 uses Bnana's 16 and 1985.
+            // Six utensils take one string each, with three orders. It ends after 13 customers and
+            // the goal is 1880. Case 89 uses 16 and 1985.
             case 88:
                 ChoppingBoardObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("2");
                 WaterBoilerObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("20");
@@ -2164,11 +2145,11 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(34736);
                 No_Of_Orders.Add(490595);
                 No_Of_Orders.Add(5406);
-                Total_Customer = Milk;
+                Total_Customer = 13;
                 Goal = 1880;
                 Level_Finish = LevelFinish.Total_Customer_Based;
                 break;
-            // Same lists as case 88, with 16 customers from Bnana and a goal of 1985.
+            // Same lists as case 88, with 16 customers and a goal of 1985.
             case 89:
                 ChoppingBoardObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("2");
                 WaterBoilerObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("20");
@@ -2179,7 +2160,7 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(34736);
                 No_Of_Orders.Add(490595);
                 No_Of_Orders.Add(5406);
-                Total_Customer = Bnana;
+                Total_Customer = 16;
                 Goal = 1985;
                 Level_Finish = LevelFinish.Total_Customer_Based;
                 break;
@@ -2208,12 +2189,12 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(272727);
                 LevelTime = 165f;
                 Goal = 1300;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // Eleven utensil strings, with four on the mixing board and two each on the water
             // boiler, sauce pan and oven, plus five orders. The level ends after 12 customers with
-            // the goal from MixingBoard_Cost, 900. Case 93 keeps the lists and uses Milk's 13 with
+            // a goal of 900. Case 93 keeps the lists and uses 13 with
             // 1120.
             case 92:
                 ChoppingBoardObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("2");
@@ -2233,10 +2214,10 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(490595);
                 No_Of_Orders.Add(272727);
                 Total_Customer = 12;
-                Goal = MixingBoard_Cost;
+                Goal = 900;
                 Level_Finish = LevelFinish.Total_Customer_Based;
                 break;
-            // Same lists as case 92, with 13 customers from Milk and a goal of 1120.
+            // Same lists as case 92, with 13 customers and a goal of 1120.
             case 93:
                 ChoppingBoardObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("2");
                 WaterBoilerObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("20");
@@ -2254,12 +2235,12 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(34736);
                 No_Of_Orders.Add(490595);
                 No_Of_Orders.Add(272727);
-                Total_Customer = Milk;
+                Total_Customer = 13;
                 Goal = 1120;
                 Level_Finish = LevelFinish.Total_Customer_Based;
                 break;
             // Nine utensil strings and four orders, with the same goal of 2040 as case 95. This
-            // level ends after Cereals' 19 customers, while case 95 ends on a limit of 280.
+            // level ends after 19 customers, while case 95 ends on a limit of 280.
             case 94:
                 WaterBoilerObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("23");
                 SaucePanObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("2_6_2448");
@@ -2274,7 +2255,7 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(272727);
                 No_Of_Orders.Add(790192);
                 No_Of_Orders.Add(490595);
-                Total_Customer = Cereals;
+                Total_Customer = 19;
                 Goal = 2040;
                 Level_Finish = LevelFinish.Total_Customer_Based;
                 break;
@@ -2295,7 +2276,7 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(490595);
                 LevelTime = 280f;
                 Goal = 2040;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // Nine utensil strings, with four on the mixing board and two on the oven, plus five
@@ -2318,7 +2299,7 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(790192);
                 LevelTime = 330f;
                 Goal = 2200;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // Same lists as case 96, with a limit of 135 and a goal of 1100. This is the first
@@ -2340,12 +2321,12 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(790192);
                 LevelTime = 135f;
                 Goal = 1100;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // Twelve utensil strings, with five on the mixing board, and seven orders. The limit
-            // is 180 and the goal comes from WaffleMachine_Cost, 1200. Case 99 shares the lists
-            // and ends after Blueberry's 15 customers with a goal of 1730.
+            // is 180 and the goal is 1200. Case 99 shares the lists
+            // and ends after 15 customers with a goal of 1730.
             case 98:
                 WaterBoilerObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("20");
                 SaucePanObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("21");
@@ -2367,11 +2348,11 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(232083);
                 No_Of_Orders.Add(790192);
                 LevelTime = 180f;
-                Goal = WaffleMachine_Cost;
-                Total_Customer = Spaghetti;
+                Goal = 1200;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
-            // Same lists as case 98, ending after 15 customers from Blueberry with a goal of 1730.
+            // Same lists as case 98, ending after 15 customers with a goal of 1730.
             case 99:
                 WaterBoilerObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("20");
                 SaucePanObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("21");
@@ -2392,12 +2373,12 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(734552);
                 No_Of_Orders.Add(232083);
                 No_Of_Orders.Add(790192);
-                Total_Customer = Blueberry;
+                Total_Customer = 15;
                 Goal = 1730;
                 Level_Finish = LevelFinish.Total_Customer_Based;
                 break;
             // Nine utensil strings, with three on the oven and three on the mixing board, plus
-            // five orders; cases 101 to 103 reuse these lists. This level ends after Pasta's 23
+            // five orders; cases 101 to 103 reuse these lists. This level ends after 23
             // customers with a goal of 1980.
             case 100:
                 ChoppingBoardObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("2");
@@ -2414,7 +2395,7 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(734552);
                 No_Of_Orders.Add(34736);
                 No_Of_Orders.Add(272727);
-                Total_Customer = Pasta;
+                Total_Customer = 23;
                 Goal = 1980;
                 Level_Finish = LevelFinish.Total_Customer_Based;
                 break;
@@ -2436,7 +2417,7 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(272727);
                 LevelTime = 240f;
                 Goal = 1600;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // The same accepted strings and orders as case 100, with the utensil strings added in
@@ -2458,7 +2439,7 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(272727);
                 LevelTime = 235f;
                 Goal = 2300;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // Identical to case 102 except for a limit of 130 and a goal of 800.
@@ -2479,12 +2460,12 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(272727);
                 LevelTime = 130f;
                 Goal = 800;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // Nine utensil strings, with four on the oven and three on the mixing board, plus five
-            // orders. Grilled_bread supplies 24 customers and the goal is 2280. Case 105 keeps the
-            // lists and uses a literal 28 with 3290.
+            // orders. It ends after 24 customers and the goal is 2280. Case 105 keeps the
+            // lists and uses 28 with 3290.
             case 104:
                 ChoppingBoardObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("2");
                 MixingBowlObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("1_24_25");
@@ -2500,7 +2481,7 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(745680);
                 No_Of_Orders.Add(790192);
                 No_Of_Orders.Add(734552);
-                Total_Customer = Grilled_bread;
+                Total_Customer = 24;
                 Goal = 2280;
                 Level_Finish = LevelFinish.Total_Customer_Based;
                 break;
@@ -2526,7 +2507,7 @@ public class AccessVariables : MonoBehaviour
                 Level_Finish = LevelFinish.Total_Customer_Based;
                 break;
             // Eight utensil strings, with the water boiler and the mixing bowl taking two each,
-            // plus four orders. Bnana gives 16 customers and the goal is 1690. Case 107 uses 32
+            // plus four orders. It ends after 16 customers and the goal is 1690. Case 107 uses 32
             // and 3500.
             case 106:
                 WaterBoilerObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("20");
@@ -2541,7 +2522,7 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(745680);
                 No_Of_Orders.Add(262350);
                 No_Of_Orders.Add(490595);
-                Total_Customer = Bnana;
+                Total_Customer = 16;
                 Goal = 1690;
                 Level_Finish = LevelFinish.Total_Customer_Based;
                 break;
@@ -2564,8 +2545,8 @@ public class AccessVariables : MonoBehaviour
                 Level_Finish = LevelFinish.Total_Customer_Based;
                 break;
             // Seven utensil strings and four orders. This level is time-based, with a limit of 380
-            // and a goal of 4420. Case 109 keeps the lists and ends after Bread's 10 customers
-            // with a goal of 900 from MixingBoard_Cost.
+            // and a goal of 4420. Case 109 keeps the lists and ends after 10 customers
+            // with a goal of 900.
             case 108:
                 WaterBoilerObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("20");
                 WaterBoilerObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("23");
@@ -2580,10 +2561,10 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(5406);
                 LevelTime = 380f;
                 Goal = 4420;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
-            // Same lists as case 108, ending after 10 customers from Bread with a goal of 900.
+            // Same lists as case 108, ending after 10 customers with a goal of 900.
             case 109:
                 WaterBoilerObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("20");
                 WaterBoilerObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("23");
@@ -2596,8 +2577,8 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(262350);
                 No_Of_Orders.Add(232083);
                 No_Of_Orders.Add(5406);
-                Total_Customer = Bread;
-                Goal = MixingBoard_Cost;
+                Total_Customer = 10;
+                Goal = 900;
                 Level_Finish = LevelFinish.Total_Customer_Based;
                 break;
             // Eight utensil strings, with two each on the water boiler, sauce pan, mixing bowl and
@@ -2619,7 +2600,7 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(518446);
                 LevelTime = 400f;
                 Goal = 4950;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // Same lists as case 110, with a limit of 120 and a goal of 800.
@@ -2639,7 +2620,7 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(518446);
                 LevelTime = 120f;
                 Goal = 800;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // Eleven utensil strings, with five on the oven and four on the mixing board, plus six
@@ -2665,7 +2646,7 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(790192);
                 LevelTime = 450f;
                 Goal = 5200;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // Same lists as case 112, ending after 35 customers with a goal of 4100.
@@ -2711,7 +2692,7 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(262350);
                 LevelTime = 500f;
                 Goal = 4830;
-                Total_Customer = Spaghetti;
+                Total_Customer = 20;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // Same lists as case 114, with the largest customer count and goal in the switch: 51
@@ -2797,7 +2778,7 @@ public class AccessVariables : MonoBehaviour
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // Thirteen utensil strings, with six on the oven and five on the mixing board, plus
-            // six orders. LevelTime is 20 and the goal comes from Storage_Cost, 1000. Case 119
+            // six orders. LevelTime is 20 and the goal is 1000. Case 119
             // copies it exactly.
             case 118:
                 ChoppingBoardObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("6");
@@ -2820,10 +2801,10 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(34736);
                 No_Of_Orders.Add(734552);
                 LevelTime = 20f;
-                Goal = Storage_Cost;
+                Goal = 1000;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
-            // Same statements as case 118: a limit of 20 and a goal of 1000 from Storage_Cost.
+            // Same statements as case 118: a limit of 20 and a goal of 1000.
             case 119:
                 ChoppingBoardObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("6");
                 MixingBoardObject.GetComponent<UtensilHandler>().ItemIsThisForNot.Add("17_22_27");
@@ -2845,7 +2826,7 @@ public class AccessVariables : MonoBehaviour
                 No_Of_Orders.Add(34736);
                 No_Of_Orders.Add(734552);
                 LevelTime = 20f;
-                Goal = Storage_Cost;
+                Goal = 1000;
                 Level_Finish = LevelFinish.Time_Based;
                 break;
             // The only case that ends on lost customers. Lost_Customer is 4, and that is the
@@ -3065,15 +3046,14 @@ public class AccessVariables : MonoBehaviour
 
     /// <summary>
     /// Shows exactly one of the seven backdrop objects, chosen by LevelValue range, and hides the
-    /// other six. The first two bounds come from the Milk (13) and Pizza_crust (27) constants; the
-    /// rest are literals. A LevelValue of 13 or below, including 0 or a negative number, falls in
+    /// other six. A LevelValue of 13 or below, including 0 or a negative number, falls in
     /// the first range. Above 115 no branch matches and no backdrop is switched, so the objects
     /// keep their scene state.
     /// </summary>
     void SetModeBackground()
     {
-        // Milk is 13, so this covers every LevelValue up to and including 13.
-        if (LevelValue <= Milk)
+        // Every LevelValue up to and including 13.
+        if (LevelValue <= 13)
         {
             Level_1_13.SetActive(true);
             Level_14_27.SetActive(false);
@@ -3083,7 +3063,7 @@ public class AccessVariables : MonoBehaviour
             Level_80_96.SetActive(false);
             Level_97_115.SetActive(false);
         }
-        else if (LevelValue > Milk && LevelValue <= Pizza_crust)
+        else if (LevelValue > 13 && LevelValue <= 27)
         {
             // LevelValue 14 to 27. The lower test repeats what the failed first branch already
             // guarantees.
@@ -3095,9 +3075,9 @@ public class AccessVariables : MonoBehaviour
             Level_80_96.SetActive(false);
             Level_97_115.SetActive(false);
         }
-        else if (LevelValue > Pizza_crust && LevelValue <= 40)
+        else if (LevelValue > 27 && LevelValue <= 40)
         {
-            // LevelValue 28 to 40. Pizza_crust's 27 is the exclusive lower bound here.
+            // LevelValue 28 to 40.
             Level_1_13.SetActive(false);
             Level_14_27.SetActive(false);
             Level_28_40.SetActive(true);
