@@ -223,7 +223,7 @@ public class DynamicScrollView : MonoBehaviour
         {
             if (isHaveyCurrency)
             {
-                float width = (int)(mainmenu.Package_List.Count / 2) * 125f;
+                float width = mainmenu.Package_List.Count / 2 * 125f;
                 float Mid_Pos = (scrollContent.sizeDelta.x - this.scrollRect.gameObject.GetComponent<RectTransform>().rect.width) / 2;
                 float Recent_pos = ((Mid_Pos + 41.0f) - width);
                 scrollContent.transform.localPosition = new Vector3(Recent_pos, scrollContent.transform.localPosition.y, scrollContent.transform.localPosition.z);

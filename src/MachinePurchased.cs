@@ -171,14 +171,14 @@ public class MachinePurchased : MonoBehaviour
                     switch (UpgradeLevel)
                     {
                         case 0:
-                            Price = (int)Math.Ceiling(2160d);
+                            Price = 2160;
                             break;
                         case 1:
-                            Price = (int)Math.Ceiling(2160d);
+                            Price = 2160;
                             Price = (int)Math.Ceiling((Price + Price / 2) * 2.8);
                             break;
                         case 2:
-                            Price = (int)Math.Ceiling(2160d);
+                            Price = 2160;
                             Int32 Value = (int)Math.Ceiling((Price + Price / 2) * 2.8);
                             Price = (Value + (Value + Value / 2));
                             break;
@@ -200,14 +200,14 @@ public class MachinePurchased : MonoBehaviour
                     switch (UpgradeLevel)
                     {
                         case 0:
-                            Price = (int)Math.Ceiling(1620d);
+                            Price = 1620;
                             break;
                         case 1:
-                            Price = (int)Math.Ceiling(1620d);
+                            Price = 1620;
                             Price = (int)Math.Ceiling((Price + Price / 2) * 2.8);
                             break;
                         case 2:
-                            Price = (int)Math.Ceiling(1620d);
+                            Price = 1620;
                             Int32 Value = (int)Math.Ceiling((Price + Price / 2) * 2.8);
                             Price = (Value + (Value + Value / 2));
                             break;
@@ -230,14 +230,14 @@ public class MachinePurchased : MonoBehaviour
                     switch (UpgradeLevel)
                     {
                         case 0:
-                            Price = (int)Math.Ceiling(1350d);
+                            Price = 1350;
                             break;
                         case 1:
-                            Price = (int)Math.Ceiling(1350d);
+                            Price = 1350;
                             Price = (int)Math.Ceiling((Price + Price / 2) * 2.8);
                             break;
                         case 2:
-                            Price = (int)Math.Ceiling(1350d);
+                            Price = 1350;
                             Int32 Value = (int)Math.Ceiling((Price + Price / 2) * 2.8);
                             Price = (Value + (Value + Value / 2));
                             break;
@@ -260,14 +260,14 @@ public class MachinePurchased : MonoBehaviour
                     switch (UpgradeLevel)
                     {
                         case 0:
-                            Price = (int)Math.Ceiling(3240d);
+                            Price = 3240;
                             break;
                         case 1:
-                            Price = (int)Math.Ceiling(3240d);
+                            Price = 3240;
                             Price = (int)Math.Ceiling((Price + Price / 2) * 2.8);
                             break;
                         case 2:
-                            Price = (int)Math.Ceiling(3240d);
+                            Price = 3240;
                             Int32 Value = (int)Math.Ceiling((Price + Price / 2) * 2.8);
                             Price = (Value + (Value + Value / 2));
                             break;
@@ -289,16 +289,16 @@ public class MachinePurchased : MonoBehaviour
                     switch (UpgradeLevel)
                     {
                         case 0:
-                            Price = (int)Math.Ceiling(4860d);
+                            Price = 4860;
                             break;
                         case 1:
-                            Price = (int)Math.Ceiling(4860d);
+                            Price = 4860;
                             Price = (int)Math.Ceiling((Price + Price / 2) * 2.8);
                             break;
                         case 2:
-                            Price = (int)Math.Ceiling(4860d);
-                            Int32 Value1 = (int)Math.Ceiling((Price + Price / 2) * 2.8);
-                            Price = (Value1 + (Value1 + Value1 / 2));
+                            Price = 4860;
+                            Int32 Value = (int)Math.Ceiling((Price + Price / 2) * 2.8);
+                            Price = (Value + (Value + Value / 2));
                             break;
                     }
                     PriceText.GetComponent<Text>().text = Price.ToString();
@@ -319,16 +319,16 @@ public class MachinePurchased : MonoBehaviour
                     switch (UpgradeLevel)
                     {
                         case 0:
-                            Price = (int)Math.Ceiling(4050d);
+                            Price = 4050;
                             break;
                         case 1:
-                            Price = (int)Math.Ceiling(4050d);
+                            Price = 4050;
                             Price = (int)Math.Ceiling((Price + Price / 2) * 2.8);
                             break;
                         case 2:
-                            Price = (int)Math.Ceiling(4050d);
-                            Int32 Value2 = (int)Math.Ceiling((Price + Price / 2) * 2.8);
-                            Price = (Value2 + (Value2 + Value2 / 2));
+                            Price = 4050;
+                            Int32 Value = (int)Math.Ceiling((Price + Price / 2) * 2.8);
+                            Price = (Value + (Value + Value / 2));
                             break;
                     }
                     PriceText.GetComponent<Text>().text = Price.ToString();
@@ -349,16 +349,16 @@ public class MachinePurchased : MonoBehaviour
                     switch (UpgradeLevel)
                     {
                         case 0:
-                            Price = (int)Math.Ceiling(8100d);
+                            Price = 8100;
                             break;
                         case 1:
-                            Price = (int)Math.Ceiling(8100d);
+                            Price = 8100;
                             Price = (int)Math.Ceiling((Price + Price / 2) * 2.8);
                             break;
                         case 2:
-                            Price = (int)Math.Ceiling(8100d);
-                            Int32 Value3 = (int)Math.Ceiling((Price + Price / 2) * 2.8);
-                            Price = (Value3 + (Value3 + Value3 / 2));
+                            Price = 8100;
+                            Int32 Value = (int)Math.Ceiling((Price + Price / 2) * 2.8);
+                            Price = (Value + (Value + Value / 2));
                             break;
                     }
                     PriceText.GetComponent<Text>().text = Price.ToString();
@@ -381,16 +381,16 @@ public class MachinePurchased : MonoBehaviour
                     switch (UpgradeLevel)
                     {
                         case 0:
-                            Price = (int)Math.Ceiling(5400d);
+                            Price = 5400;
                             break;
                         case 1:
-                            Price = (int)Math.Ceiling(5400d);
+                            Price = 5400;
                             Price = (int)Math.Ceiling((Price + Price / 2) * 2.8);
                             break;
                         case 2:
-                            Price = (int)Math.Ceiling(5400d);
-                            Int32 Value4 = (int)Math.Ceiling((Price + Price / 2) * 2.8);
-                            Price = (Value4 + (Value4 + Value4 / 2));
+                            Price = 5400;
+                            Int32 Value = (int)Math.Ceiling((Price + Price / 2) * 2.8);
+                            Price = (Value + (Value + Value / 2));
                             break;
                     }
                     PriceText.GetComponent<Text>().text = Price.ToString();
@@ -410,16 +410,16 @@ public class MachinePurchased : MonoBehaviour
                     switch (UpgradeLevel)
                     {
                         case 0:
-                            Price = (int)Math.Ceiling(6480d);
+                            Price = 6480;
                             break;
                         case 1:
-                            Price = (int)Math.Ceiling(6480d);
+                            Price = 6480;
                             Price = (int)Math.Ceiling((Price + Price / 2) * 2.8);
                             break;
                         case 2:
-                            Price = (int)Math.Ceiling(6480d);
-                            Int32 Value5 = (int)Math.Ceiling((Price + Price / 2) * 2.8);
-                            Price = (Value5 + (Value5 + Value5 / 2));
+                            Price = 6480;
+                            Int32 Value = (int)Math.Ceiling((Price + Price / 2) * 2.8);
+                            Price = (Value + (Value + Value / 2));
                             break;
                     }
                     PriceText.GetComponent<Text>().text = Price.ToString();
@@ -439,16 +439,16 @@ public class MachinePurchased : MonoBehaviour
                     switch (UpgradeLevel)
                     {
                         case 0:
-                            Price = (int)Math.Ceiling(10800d);
+                            Price = 10800;
                             break;
                         case 1:
-                            Price = (int)Math.Ceiling(10800d);
+                            Price = 10800;
                             Price = (int)Math.Ceiling((Price + Price / 2) * 2.8);
                             break;
                         case 2:
-                            Price = (int)Math.Ceiling(10800d);
-                            Int32 Value6 = (int)Math.Ceiling((Price + Price / 2) * 2.8);
-                            Price = (Value6 + (Value6 + Value6 / 2));
+                            Price = 10800;
+                            Int32 Value = (int)Math.Ceiling((Price + Price / 2) * 2.8);
+                            Price = (Value + (Value + Value / 2));
                             break;
                     }
                     PriceText.GetComponent<Text>().text = Price.ToString();
