@@ -14,8 +14,8 @@ public class ChefService : MonoBehaviour
     public Sprite[] ItemSprite;
     public GameObject ItemInHand1;
     public GameObject ItemInHand2;
-    public SetHandPos1 setHandPos1;
-    public SetHandPos1 setHandPos2;
+    public HandState setHandPos1;
+    public HandState setHandPos2;
     public GameObject Frypan;
     public GameObject Boiler;
     public GameObject Customer2;
@@ -36,8 +36,8 @@ public class ChefService : MonoBehaviour
         ItemInHand1.GetComponent<SpriteRenderer>().enabled = false;
         ItemInHand2.GetComponent<SpriteRenderer>().enabled = false;
         Hand = 0;
-        setHandPos1 = SetHandPos1.Empty;
-        setHandPos2 = SetHandPos1.Empty;
+        setHandPos1 = HandState.Empty;
+        setHandPos2 = HandState.Empty;
     }
 
     void Update()
@@ -83,18 +83,18 @@ public class ChefService : MonoBehaviour
         switch (pc.WhichItemClickID)
         {
             case 1:
-                if (setHandPos2 == SetHandPos1.Empty)
+                if (setHandPos2 == HandState.Empty)
                 {
                     ItemInHand2.GetComponent<SpriteRenderer>().sprite = ItemSprite[pc.WhichItemClickID - 1];
                     ItemInHand2.GetComponent<SpriteRenderer>().enabled = true;
                     ItemInHand2Value = 1;
-                    setHandPos2 = SetHandPos1.Full;
+                    setHandPos2 = HandState.Full;
                     pc.WhichItemClickID = 0;
-                } else if (setHandPos1 == SetHandPos1.Empty){
+                } else if (setHandPos1 == HandState.Empty){
                     ItemInHand1.GetComponent<SpriteRenderer>().sprite = ItemSprite[pc.WhichItemClickID - 1];
                     ItemInHand1.GetComponent<SpriteRenderer>().enabled = true;
                     ItemInHand1Value = 1;
-                    setHandPos1 = SetHandPos1.Full;
+                    setHandPos1 = HandState.Full;
                     pc.WhichItemClickID = 0;
                 }
 
@@ -102,79 +102,79 @@ public class ChefService : MonoBehaviour
                 break;
 
             case 2:
-                if (setHandPos2 == SetHandPos1.Empty)
+                if (setHandPos2 == HandState.Empty)
                 {
                     ItemInHand2.GetComponent<SpriteRenderer>().sprite = ItemSprite[pc.WhichItemClickID - 1];
                     ItemInHand2.GetComponent<SpriteRenderer>().enabled = true;
                     ItemInHand2Value = 2;
-                    setHandPos2 = SetHandPos1.Full;
+                    setHandPos2 = HandState.Full;
                     pc.WhichItemClickID = 0;
                 }
-                else if (setHandPos1 == SetHandPos1.Empty)
+                else if (setHandPos1 == HandState.Empty)
                 {
                     ItemInHand1.GetComponent<SpriteRenderer>().sprite = ItemSprite[pc.WhichItemClickID - 1];
                     ItemInHand1.GetComponent<SpriteRenderer>().enabled = true;
                     ItemInHand1Value = 2;
-                    setHandPos1 = SetHandPos1.Full;
+                    setHandPos1 = HandState.Full;
                     pc.WhichItemClickID = 0;
                 }
                 break;
 
             case 3:
-                if (setHandPos2 == SetHandPos1.Empty)
+                if (setHandPos2 == HandState.Empty)
                 {
                     ItemInHand2.GetComponent<SpriteRenderer>().sprite = ItemSprite[pc.WhichItemClickID - 1];
                     ItemInHand2.GetComponent<SpriteRenderer>().enabled = true;
                     ItemInHand2Value = 3;
-                    setHandPos2 = SetHandPos1.Full;
+                    setHandPos2 = HandState.Full;
                     pc.WhichItemClickID = 0;
                 }
-                else if (setHandPos1 == SetHandPos1.Empty)
+                else if (setHandPos1 == HandState.Empty)
                 {
                     ItemInHand1.GetComponent<SpriteRenderer>().sprite = ItemSprite[pc.WhichItemClickID - 1];
                     ItemInHand1.GetComponent<SpriteRenderer>().enabled = true;
                     ItemInHand1Value = 3;
-                    setHandPos1 = SetHandPos1.Full;
+                    setHandPos1 = HandState.Full;
                     pc.WhichItemClickID = 0;
                 }
                 break;
 
             case 10:
 
-                if (setHandPos2 == SetHandPos1.Full && setHandPos1 == SetHandPos1.Full)
+                if (setHandPos2 == HandState.Full && setHandPos1 == HandState.Full)
                 {
-                    if (setHandPos2 == SetHandPos1.Full && Hand == 0)
+                    if (setHandPos2 == HandState.Full && Hand == 0)
                     {
                         ItemInHand2.GetComponent<SpriteRenderer>().enabled = false;
-                        setHandPos2 = SetHandPos1.Empty;
+                        setHandPos2 = HandState.Empty;
                         ItemInHand2Value = 0;
                         Hand = 1;
                         pc.WhichItemClickID = 0;
 
                     }
 
-                    else if (setHandPos1 == SetHandPos1.Full && Hand == 1)
+                    else if (setHandPos1 == HandState.Full && Hand == 1)
                     {
                         ItemInHand1.GetComponent<SpriteRenderer>().enabled = false;
-                        setHandPos1 = SetHandPos1.Empty;
+                        setHandPos1 = HandState.Empty;
                         ItemInHand1Value = 0;
                         Hand = 0;
                         pc.WhichItemClickID = 0;
 
                     }
                 }
-                else if (setHandPos2 == SetHandPos1.Full && setHandPos1 == SetHandPos1.Empty)
+                else if (setHandPos2 == HandState.Full && setHandPos1 == HandState.Empty)
                 {
                     ItemInHand2.GetComponent<SpriteRenderer>().enabled = false;
-                    setHandPos2 = SetHandPos1.Empty;
+                    setHandPos2 = HandState.Empty;
                     ItemInHand2Value = 0;
                     Hand = 0;
                     pc.WhichItemClickID = 0;
                 }
-                else if (setHandPos1 == SetHandPos1.Full && setHandPos2 == SetHandPos1.Empty)
+                else if (setHandPos1 == HandState.Full && setHandPos2 == HandState.Empty)
                 {
                     ItemInHand1.GetComponent<SpriteRenderer>().enabled = false;
-                    setHandPos1 = SetHandPos1.Empty;
+                    setHandPos1 = HandState.Empty;
                     ItemInHand1Value = 0;
                     Hand = 0;
                     pc.WhichItemClickID = 0;

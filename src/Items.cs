@@ -1,10 +1,10 @@
 using UnityEngine;
 
 public class Items : MonoBehaviour {
-   public enum ItemState1 {InStock, OutOfStock};
-    public ItemState1 Chkitems = new ItemState1();
-    public enum ItemState2 { forFrypan, forBurger };
-    public ItemState2 ChkUtens = new ItemState2();
+   public enum ChkItem {InStock, OutOfStock};
+    public ChkItem Chkitems = new ChkItem();
+    public enum ChkUten { forFrypan, forBurger };
+    public ChkUten ChkUtens = new ChkUten();
     // Use this for initialization
     void Start () {
 	

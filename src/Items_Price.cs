@@ -94,9 +94,9 @@ public class Items_Price : MonoBehaviour {
 
 	void Awake ()
 	{
-		Awake1 ();
+		SetBasePrices ();
 	}
-	void Awake1 ()
+	void SetBasePrices ()
 	{
 		// Initialize Shopping Cost //
 		Lettuce_Price= 4;
@@ -148,7 +148,7 @@ public class Items_Price : MonoBehaviour {
 
 	}
 	public void ItemCostUpdate(){
-		Awake1 ();
+		SetBasePrices ();
 		gamedata = GameObject.Find ("GameData").GetComponent<GameData>();
 		mainmenu = GameObject.Find ("Canvas").GetComponent<MainMenu>();
 

@@ -61,13 +61,13 @@ public class OrderPlace : MonoBehaviour {
                 StartCoroutine(BakedItem());
             }
         }
-        else if (GetComponent<SpriteRenderer>().sprite == Sprite_3 && Cs.setHandPos2 == SetHandPos1.Empty)
+        else if (GetComponent<SpriteRenderer>().sprite == Sprite_3 && Cs.setHandPos2 == HandState.Empty)
         {
             Cs.ItemInHand2.GetComponent<SpriteRenderer>().sprite = Sprite_3;
             Cs.ItemInHand2.GetComponent<SpriteRenderer>().enabled = true;
             Cs.ItemInHand2.tag = (ItemID == 1 && gameObject == Cs.Frypan) ? "omelette" : "Untagged";
             Cs.ItemInHand2Value = ItemID;
-            Cs.setHandPos2 = SetHandPos1.Full;
+            Cs.setHandPos2 = HandState.Full;
             GetComponent<SpriteRenderer>().sprite = Sprite_1;
             hand = Hands.Empty;
             utensil = Utensils.Null;

@@ -41,7 +41,7 @@ public class ServeItems : MonoBehaviour
                     Cs.ItemInHand2.GetComponent<SpriteRenderer>().enabled = false;
                     Cs.ItemInHand2.tag = "Untagged";
                     Cs.ItemInHand2Value = 0;
-                    Cs.setHandPos2 = SetHandPos1.Empty;
+                    Cs.setHandPos2 = HandState.Empty;
                     customer.transform.FindChild("order").gameObject.SetActive(false);
                 }
             }

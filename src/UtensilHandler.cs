@@ -202,11 +202,11 @@ public class UtensilHandler : MonoBehaviour {
 					if (tempString.Contains (ch.RightHandValue.ToString ())) {
 						ForVibrate=3;
 						TempStringValue_Assign (ch.RightHandValue.ToString ());
-						FreeRightHand1 ();			
+						FreeRightHand ();			
 					} else if (tempString.Contains (ch.LeftHandValue.ToString ())) {
 						ForVibrate=4;
 						TempStringValue_Assign (ch.LeftHandValue.ToString ());
-						FreeLeftHand1 ();
+						FreeLeftHand ();
 					} else if (BackupTempString.Count > 0) {
 						if (avoid == 0) {
 							CheckWhichIDUtensilItemMatch ();
@@ -286,11 +286,11 @@ public class UtensilHandler : MonoBehaviour {
 					if (tempString.Contains (ch.LeftHandValue.ToString())) {
 						ForVibrate=4;
 						TempStringValue_Assign (ch.LeftHandValue.ToString ());
-						FreeLeftHand1 ();					
+						FreeLeftHand ();					
 					} else if (tempString.Contains (ch.RightHandValue.ToString ())) {
 						ForVibrate=3;
 						TempStringValue_Assign (ch.RightHandValue.ToString  ());
-						FreeRightHand1 ();
+						FreeRightHand ();
 					} else if (BackupTempString.Count > 0) {
 						if (avoid == 0) {
 							CheckWhichIDUtensilItemMatch ();
@@ -374,13 +374,13 @@ public class UtensilHandler : MonoBehaviour {
 					StopCoroutine ("WaitForItemBurn");
 					MachineTimeStop();
 					ToggleSwitch = true;
-					FillRightHand1 ();
+					FillRightHand ();
 				} else if (tempString.Contains (ch.LeftHandValue.ToString ()) || ch.LeftHandValue == 0) {
 					ForVibrate=6;
 					StopCoroutine ("WaitForItemBurn");
 					MachineTimeStop();
 					ToggleSwitch = true;
-					FillLeftHand1 ();
+					FillLeftHand ();
 				} else {
 
 				}
@@ -1046,7 +1046,7 @@ public class UtensilHandler : MonoBehaviour {
 		}
 	}
 
-	void FreeRightHand1()
+	void FreeRightHand()
 	{
         
 		ch.RightHand.GetComponent<SpriteRenderer>().sprite = null;
@@ -1118,7 +1118,7 @@ public class UtensilHandler : MonoBehaviour {
 		ch.RightHand_ItemCost = 0;
 	}
 
-	void FreeLeftHand1()
+	void FreeLeftHand()
 	{
 		 
 		ch.LeftHand.GetComponent<SpriteRenderer>().sprite = null;
@@ -1186,7 +1186,7 @@ public class UtensilHandler : MonoBehaviour {
 		ch.LeftHandValue = 0;
 		ch.LeftHand_ItemCost = 0;
 	}
-	void FillRightHand1()
+	void FillRightHand()
 	{
 		if (ch.RightHandValue == 0) {
             if (isBurn)
@@ -1316,7 +1316,7 @@ public class UtensilHandler : MonoBehaviour {
 			UtensilStateStart (1);
 		}
 	}
-	void FillLeftHand1()
+	void FillLeftHand()
 	{
 		if (ch.LeftHandValue == 0) {
 			ch.LeftHandValue = UtensilContainList[0];

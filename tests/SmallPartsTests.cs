@@ -21,7 +21,7 @@ public class PrototypeKitchenTests
 
 		Do ("tap Kitchen/Drop", "wait 2");
 		Assert.Equal (0, Chef ().ItemInHand2Value);
-		Assert.Equal (SetHandPos1.Empty, Chef ().setHandPos2);
+		Assert.Equal (HandState.Empty, Chef ().setHandPos2);
 		Assert.Equal (2, Chef ().ItemInHand1Value);
 
 		Do ("tap Kitchen/Drop", "wait 2", "tap Kitchen/egg", "wait 2", "tap Kitchen/Frypan", "wait 2");

@@ -1,0 +1,5 @@
+public enum HandState
+{
+	Empty,
+	Full
+}

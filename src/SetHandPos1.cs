@@ -1,5 +1,0 @@
-public enum SetHandPos1
-{
-	Empty,
-	Full
-}
