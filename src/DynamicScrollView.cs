@@ -129,7 +129,7 @@ public class DynamicScrollView : MonoBehaviour
 
                 if (MainMenu.isTutorial)
                 {
-                    UpdatedStoreList(i, ball, newIntList, int.Parse("1001"));
+                    UpdatedStoreList(i, ball, newIntList, 1001);
 
                 }
                 else if (!MainMenu.isTutorial)

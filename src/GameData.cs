@@ -263,9 +263,7 @@ public int Achivement_22;
 
 	public int LoadTotalStars()
 	{
-		int totalStars;
-		totalStars = PlayerPrefs.GetInt ("TotalStars",345);
-		return totalStars;
+		return PlayerPrefs.GetInt ("TotalStars",345);
 	}
 
 

@@ -14,13 +14,13 @@ public class ItemHandler : MonoBehaviour {
 		this.gameObject.transform.Find ("Tick").gameObject.SetActive (false);
 		this.gameObject.transform.Find ("ItemUnlock").gameObject.SetActive (false);
 		this.gameObject.transform.Find ("Shine").gameObject.SetActive (false);
-		if (gameObject.name == 14.ToString ()) {
-				if (!access_var.dict_Cost.ContainsKey (14.ToString ())) {
-						access_var.dict_Cost.Add (14.ToString (), itemPrice.Apple_Price.ToString());
+		if (gameObject.name == "14") {
+				if (!access_var.dict_Cost.ContainsKey ("14")) {
+						access_var.dict_Cost.Add ("14", itemPrice.Apple_Price.ToString());
 				}
-		} else if (gameObject.name == 29.ToString ()) {
-				if (!access_var.dict_Cost.ContainsKey (29.ToString ())) {
-						access_var.dict_Cost.Add (29.ToString (), itemPrice.Donut_Price.ToString());
+		} else if (gameObject.name == "29") {
+				if (!access_var.dict_Cost.ContainsKey ("29")) {
+						access_var.dict_Cost.Add ("29", itemPrice.Donut_Price.ToString());
 				}
 		}
 	}
@@ -72,7 +72,7 @@ public class ItemHandler : MonoBehaviour {
 			break;
 		case 2:
 			if(MainMenu.tuto_Count==52){
-				if(gameObject.name==3.ToString()){
+				if(gameObject.name=="3"){
 					SoundManager.instance.PlayingSound("ItemClick");
 					if (!pc.isclick) {
 						pc.ServeID.Add (System.Convert.ToInt32 (name));
@@ -87,7 +87,7 @@ public class ItemHandler : MonoBehaviour {
 				}
 			}
 			if(MainMenu.tuto_Count==54){
-				if(gameObject.name==5.ToString()){
+				if(gameObject.name=="5"){
 					SoundManager.instance.PlayingSound("ItemClick");
 					if (!pc.isclick) {
 						pc.ServeID.Add (System.Convert.ToInt32 (name));
@@ -116,7 +116,7 @@ public class ItemHandler : MonoBehaviour {
 			break;
 		case 4:
 			if(MainMenu.tuto_Count==83){
-				if(gameObject.name==2.ToString()){
+				if(gameObject.name=="2"){
 					SoundManager.instance.PlayingSound("ItemClick");
 					if (!pc.isclick) {
 						pc.ServeID.Add (System.Convert.ToInt32 (name));
@@ -132,7 +132,7 @@ public class ItemHandler : MonoBehaviour {
 				}
 			}
 			if(MainMenu.tuto_Count==85){
-				if(gameObject.name==3.ToString()){
+				if(gameObject.name=="3"){
 					SoundManager.instance.PlayingSound("ItemClick");
 					if (!pc.isclick) {
 						pc.ServeID.Add (System.Convert.ToInt32 (name));

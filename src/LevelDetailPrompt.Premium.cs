@@ -81,8 +81,8 @@ public partial class LevelDetailPrompt : MonoBehaviour {
 
 			if(MainMenu.isTutorial && MainMenu.tuto_Count == 30){
 
-				if(id == 5.ToString()){
-					Primium_Ingre_amount = gamedata.LoadPrimium(5.ToString());
+				if(id == "5"){
+					Primium_Ingre_amount = gamedata.LoadPrimium("5");
 					if(Primium_Ingre_amount <= 0)
 					{
 						Primium_Ingre_amount = 1;

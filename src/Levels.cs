@@ -307,7 +307,7 @@ public class Levels : MonoBehaviour
 	{
 		MachineUnlocked = gamedata.LoadMachineUnlocked();
 		switch (Last_Unlock_Level) {
-			case 2:if(gamedata.LoadLevelUtensil(104.ToString()) == 104)
+			case 2:if(gamedata.LoadLevelUtensil("104") == 104)
 					{
 
 					}
@@ -337,7 +337,7 @@ public class Levels : MonoBehaviour
 					}
 					break;
 		
-			case 4:	if(gamedata.LoadLevelUtensil(103.ToString()) == 103){
+			case 4:	if(gamedata.LoadLevelUtensil("103") == 103){
 						
 					}
 					else
@@ -356,7 +356,7 @@ public class Levels : MonoBehaviour
 						}
 					}
 					break;
-			case 8:	if(gamedata.LoadLevelUtensil(102.ToString()) == 102)
+			case 8:	if(gamedata.LoadLevelUtensil("102") == 102)
 					{
 						
 					}
@@ -376,7 +376,7 @@ public class Levels : MonoBehaviour
 						}
 					}
 					break;	
-			case 12:if(gamedata.LoadLevelUtensil(105.ToString()) == 105)
+			case 12:if(gamedata.LoadLevelUtensil("105") == 105)
 					{
 						
 					}
@@ -396,7 +396,7 @@ public class Levels : MonoBehaviour
 						}					
 					}
 					break;	
-			case 16:if(gamedata.LoadLevelUtensil(107.ToString()) == 107)
+			case 16:if(gamedata.LoadLevelUtensil("107") == 107)
 					{
 						
 					}
@@ -416,7 +416,7 @@ public class Levels : MonoBehaviour
 						}						
 					}
 					break;
-			case 18:if(gamedata.LoadLevelUtensil(106.ToString()) == 106)
+			case 18:if(gamedata.LoadLevelUtensil("106") == 106)
 					{
 						
 					}
@@ -437,7 +437,7 @@ public class Levels : MonoBehaviour
 					}
 					break;	
 
-			case 26:if(gamedata.LoadLevelUtensil(108.ToString()) == 108)
+			case 26:if(gamedata.LoadLevelUtensil("108") == 108)
 					{
 						
 					}
@@ -457,7 +457,7 @@ public class Levels : MonoBehaviour
 						}						
 					}
 					break;
-			case 28:if(gamedata.LoadLevelUtensil(109.ToString()) == 109)
+			case 28:if(gamedata.LoadLevelUtensil("109") == 109)
 					{
 						
 					}
@@ -477,7 +477,7 @@ public class Levels : MonoBehaviour
 						}						
 					}
 					break;
-			case 32:if(gamedata.LoadLevelUtensil(110.ToString()) == 110)
+			case 32:if(gamedata.LoadLevelUtensil("110") == 110)
 					{
 						
 					}
@@ -497,7 +497,7 @@ public class Levels : MonoBehaviour
 						}						
 					}
 					break;
-			case 82:if(gamedata.LoadLevelUtensil(111.ToString()) == 111)
+			case 82:if(gamedata.LoadLevelUtensil("111") == 111)
 					{
 						
 					}

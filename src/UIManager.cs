@@ -2416,7 +2416,7 @@ public class UIManager : MonoBehaviour
 				if (access_var.Level_Finish == AccessVariables.LevelFinish.Customer_Lost_Based)
 				{
 					LevelTask_Prompt.Cust_Lost_based.SetActive(true);
-					LevelTask_Prompt.Cust_Lost_based.transform.GetChild (0).GetComponent<Text>().text = 0.ToString ();
+					LevelTask_Prompt.Cust_Lost_based.transform.GetChild (0).GetComponent<Text>().text = "0";
 					LevelTask_Prompt.Earn_coin.text = AccessVariables.Goal.ToString ()+"earn from customer";
 				}
 				else if(access_var.Level_Finish == AccessVariables.LevelFinish.Time_Based)
@@ -2837,7 +2837,7 @@ public class UIManager : MonoBehaviour
 				if (access_var.Level_Finish == AccessVariables.LevelFinish.Customer_Lost_Based)
 				{
 					LevelTask_Prompt2.Cust_Lost_based.SetActive(true);
-					LevelTask_Prompt2.Cust_Lost_based.transform.GetChild (0).GetComponent<Text>().text = 0.ToString ();
+					LevelTask_Prompt2.Cust_Lost_based.transform.GetChild (0).GetComponent<Text>().text = "0";
 					LevelTask_Prompt2.Earn_coin.text = AccessVariables.Goal.ToString ()+"earn from customer";
 				}
 				else if(access_var.Level_Finish == AccessVariables.LevelFinish.Time_Based)
