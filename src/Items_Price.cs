@@ -282,51 +282,51 @@ public class Items_Price : MonoBehaviour {
 			switch (mainmenu.FoodID_List [i]) {
 
 			case 14:
-				int b = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
-				if (b == 1) {
+				int level = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
+				if (level == 1) {
 					Upgrade_Factor = 0.8f;
-				} else if (b == 2) {
+				} else if (level == 2) {
 					Upgrade_Factor = 0.7f;
-				} else if (b == 3) {
+				} else if (level == 3) {
 					Upgrade_Factor = 0.6f;
 				}else
 					Upgrade_Factor=0f;
 				Apple_Price = (int)Mathf.Ceil(Apple_Price + (Apple_Price * Upgrade_Factor));
 				break;
 			case 4:
-				b = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
-				if (b == 1) {
+				level = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
+				if (level == 1) {
 					Upgrade_Factor = 0.8f;
 
-				} else if (b == 2) {
+				} else if (level == 2) {
 					Upgrade_Factor = 0.7f;;
-				} else if (b == 3) {
+				} else if (level == 3) {
 					Upgrade_Factor = 0.6f;
 				}else
 					Upgrade_Factor=0f;
 				Bacon_Price = (int)Mathf.Ceil(Bacon_Price + (Bacon_Price * Upgrade_Factor));
 				break;
 			case 7:
-				b = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
-				if (b == 1) {
+				level = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
+				if (level == 1) {
 					Upgrade_Factor = 0.8f;
-				} else if (b == 2) {
+				} else if (level == 2) {
 					Upgrade_Factor = 0.7f;
-				} else if (b == 3) {
+				} else if (level == 3) {
 					Upgrade_Factor = 0.6f;
 				}else
 					Upgrade_Factor=0f;
 				Beef_Price = (int)Mathf.Ceil(Beef_Price + (Beef_Price * Upgrade_Factor));
 				break;
 			case 15:
-				b = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
-				if (b == 1) {
+				level = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
+				if (level == 1) {
 					Upgrade_Factor = 0.8f;
 
-				} else if (b == 2) {
+				} else if (level == 2) {
 					Upgrade_Factor = 0.7f;
 
-				} else if (b == 3) {
+				} else if (level == 3) {
 					Upgrade_Factor = 0.6f;
 
 				}else
@@ -334,14 +334,14 @@ public class Items_Price : MonoBehaviour {
 				Blueberry_Price = (int)Mathf.Ceil(Blueberry_Price + (Blueberry_Price * Upgrade_Factor));
 				break;
 			case 16:
-				b = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
-				if (b == 1) {
+				level = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
+				if (level == 1) {
 					Upgrade_Factor = 0.8f;
 
-				} else if (b == 2) {
+				} else if (level == 2) {
 					Upgrade_Factor = 0.7f;
 
-				} else if (b == 3) {
+				} else if (level == 3) {
 					Upgrade_Factor = 0.6f;
 
 				}else
@@ -349,158 +349,158 @@ public class Items_Price : MonoBehaviour {
 				Bnana_Price = (int)Mathf.Ceil(Bnana_Price + (Bnana_Price * Upgrade_Factor));
 				break;
 			case 10:
-				b = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
-				if (b == 1) {
+				level = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
+				if (level == 1) {
 					Upgrade_Factor = 0.8f;
-				} else if (b == 2) {
+				} else if (level == 2) {
 					Upgrade_Factor = 0.7f;
-				} else if (b == 3) {
+				} else if (level == 3) {
 					Upgrade_Factor = 0.6f;
 				}else
 					Upgrade_Factor=0f;
 				Bread_Price = (int)Mathf.Ceil(Bread_Price + (Bread_Price * Upgrade_Factor));
 				break;
 			case 8:
-				b = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
-				if (b == 1) {
+				level = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
+				if (level == 1) {
 					Upgrade_Factor = 0.8f;
-				} else if (b == 2) {
+				} else if (level == 2) {
 					Upgrade_Factor = 0.7f;
-				} else if (b == 3) {
+				} else if (level == 3) {
 					Upgrade_Factor = 0.6f;
 				}else
 					Upgrade_Factor=0f;
 				Bun_Price = (int)Mathf.Ceil(Bun_Price + (Bun_Price * Upgrade_Factor));
 				break;
 			case 19:
-				b = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
-				if (b == 1) {
+				level = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
+				if (level == 1) {
 					Upgrade_Factor = 0.8f;
-				} else if (b == 2) {
+				} else if (level == 2) {
 					Upgrade_Factor = 0.7f;
-				} else if (b == 3) {
+				} else if (level == 3) {
 					Upgrade_Factor = 0.6f;
 				}else
 					Upgrade_Factor=0f;
 				Cereals_Price = (int)Mathf.Ceil(Cereals_Price + (Cereals_Price * Upgrade_Factor));
 				break;
 			case 18:
-				b = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
-				if (b == 1) {
+				level = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
+				if (level == 1) {
 					Upgrade_Factor = 0.8f;
-				} else if (b == 2) {
+				} else if (level == 2) {
 					Upgrade_Factor = 0.7f;
-				} else if (b == 3) {
+				} else if (level == 3) {
 					Upgrade_Factor = 0.6f;
 				}else
 					Upgrade_Factor=0f;
 				Cheese_Price = (int)Mathf.Ceil(Cheese_Price + (Cheese_Price * Upgrade_Factor));
 				break;
 			case 29:
-				b = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
-				if (b == 1) {
+				level = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
+				if (level == 1) {
 					Upgrade_Factor = 0.8f;
-				} else if (b == 2) {
+				} else if (level == 2) {
 					Upgrade_Factor = 0.7f;
-				} else if (b == 3) {
+				} else if (level == 3) {
 					Upgrade_Factor = 0.6f;
 				}else
 					Upgrade_Factor=0f;
 				Donut_Price = (int)Mathf.Ceil(Donut_Price + (Donut_Price * Upgrade_Factor));
 				break;
 			case 3:
-				b = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
-				if (b == 1) {
+				level = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
+				if (level == 1) {
 					Upgrade_Factor = 0.8f;
-				} else if (b == 2) {
+				} else if (level == 2) {
 					Upgrade_Factor = 0.7f;
-				} else if (b == 3) {
+				} else if (level == 3) {
 					Upgrade_Factor = 0.6f;
 				}else
 					Upgrade_Factor=0f;
 				Egg_Price = (int)Mathf.Ceil(Egg_Price + (Egg_Price * Upgrade_Factor));
 				break;
 			case 9:
-				b = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
-				if (b == 1) {
+				level = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
+				if (level == 1) {
 					Upgrade_Factor = 0.8f;
-				} else if (b == 2) {
+				} else if (level == 2) {
 					Upgrade_Factor = 0.7f;
-				} else if (b == 3) {
+				} else if (level == 3) {
 					Upgrade_Factor = 0.6f;
 				}else
 					Upgrade_Factor=0f;
 				Flour_Price = (int)Mathf.Ceil(Flour_Price + (Flour_Price * Upgrade_Factor));
 				break;
 			case 24:
-				b = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
-				if (b == 1) {
+				level = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
+				if (level == 1) {
 					Upgrade_Factor = 0.8f;
-				} else if (b == 2) {
+				} else if (level == 2) {
 					Upgrade_Factor = 0.7f;
-				} else if (b == 3) {
+				} else if (level == 3) {
 					Upgrade_Factor = 0.6f;
 				}else
 					Upgrade_Factor=0f;
 				Grilled_bread_Price = (int)Mathf.Ceil(Grilled_bread_Price + (Grilled_bread_Price * Upgrade_Factor));
 				break;
 			case 1:
-				b = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
-				if (b == 1) {
+				level = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
+				if (level == 1) {
 					Upgrade_Factor = 0.8f;
-				} else if (b == 2) {
+				} else if (level == 2) {
 					Upgrade_Factor = 0.7f;
-				} else if (b == 3) {
+				} else if (level == 3) {
 					Upgrade_Factor = 0.6f;
 				}else
 					Upgrade_Factor=0f;
 				Lettuce_Price = (int)Mathf.Ceil(Lettuce_Price + (Lettuce_Price * Upgrade_Factor));
 				break;
 			case 11:
-				b = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
-				if (b == 1) {
+				level = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
+				if (level == 1) {
 					Upgrade_Factor = 0.8f;
-				} else if (b == 2) {
+				} else if (level == 2) {
 					Upgrade_Factor = 0.7f;
-				} else if (b == 3) {
+				} else if (level == 3) {
 					Upgrade_Factor = 0.6f;
 				}else
 					Upgrade_Factor=0f;
 				Meat_Price = (int)Mathf.Ceil(Meat_Price + (Meat_Price * Upgrade_Factor));
 				break;
 			case 13:
-				b = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
-				if (b == 1) {
+				level = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
+				if (level == 1) {
 					Upgrade_Factor = 0.8f;
-				} else if (b == 2) {
+				} else if (level == 2) {
 					Upgrade_Factor = 0.7f;
-				} else if (b == 3) {
+				} else if (level == 3) {
 					Upgrade_Factor = 0.6f;
 				}else
 					Upgrade_Factor=0f;
 				Milk_Price = (int)Mathf.Ceil(Milk_Price + (Milk_Price * Upgrade_Factor));
 				break;
 			case 22:
-				b = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
-				if (b == 1) {
+				level = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
+				if (level == 1) {
 					Upgrade_Factor = 0.8f;
-				} else if (b == 2) {
+				} else if (level == 2) {
 					Upgrade_Factor = 0.7f;
-				} else if (b == 3) {
+				} else if (level == 3) {
 					Upgrade_Factor = 0.6f;
 				}else
 					Upgrade_Factor=0f;
 				Mozzarella_Price = (int)Mathf.Ceil(Mozzarella_Price + (Mozzarella_Price * Upgrade_Factor));
 				break;
 			case 25:
-				b = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
-				if (b == 1) {
+				level = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
+				if (level == 1) {
 					Upgrade_Factor = 0.8f;
 
-				} else if (b == 2) {
+				} else if (level == 2) {
 					Upgrade_Factor = 0.7f;
 
-				} else if (b == 3) {
+				} else if (level == 3) {
 					Upgrade_Factor = 0.6f;
 
 				}else
@@ -508,108 +508,108 @@ public class Items_Price : MonoBehaviour {
 				Olive_Oil_Price = (int)Mathf.Ceil(Olive_Oil_Price + (Olive_Oil_Price * Upgrade_Factor));
 				break;
 			case 6:
-				b = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
-				if (b == 1) {
+				level = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
+				if (level == 1) {
 					Upgrade_Factor = 0.8f;
-				} else if (b == 2) {
+				} else if (level == 2) {
 					Upgrade_Factor = 0.7f;
-				} else if (b == 3) {
+				} else if (level == 3) {
 					Upgrade_Factor = 0.6f;
 				}else
 					Upgrade_Factor=0f;
 				Onion_Price = (int)Mathf.Ceil(Onion_Price + (Onion_Price * Upgrade_Factor));
 				break;
 			case 23:
-				b = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
-				if (b == 1) {
+				level = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
+				if (level == 1) {
 					Upgrade_Factor = 0.8f;
-				} else if (b == 2) {
+				} else if (level == 2) {
 					Upgrade_Factor = 0.7f;
-				} else if (b == 3) {
+				} else if (level == 3) {
 					Upgrade_Factor = 0.6f;
 				}else
 					Upgrade_Factor=0f;
 				Pasta_Price = (int)Mathf.Ceil(Pasta_Price + (Pasta_Price * Upgrade_Factor));
 				break;
 			case 26:
-				b = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
-				if (b == 1) {
+				level = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
+				if (level == 1) {
 					Upgrade_Factor = 0.8f;
-				} else if (b == 2) {
+				} else if (level == 2) {
 					Upgrade_Factor = 0.7f;
-				} else if (b == 3) {
+				} else if (level == 3) {
 					Upgrade_Factor = 0.6f;
 				}else
 					Upgrade_Factor=0f;
 				Pesto_Sauce_Price = (int)Mathf.Ceil(Pesto_Sauce_Price + (Pesto_Sauce_Price * Upgrade_Factor));
 				break;
 			case 27:
-				b = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
-				if (b == 1) {
+				level = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
+				if (level == 1) {
 					Upgrade_Factor = 0.8f;
-				} else if (b == 2) {
+				} else if (level == 2) {
 					Upgrade_Factor = 0.7f;
-				} else if (b == 3) {
+				} else if (level == 3) {
 					Upgrade_Factor = 0.6f;
 				}else
 					Upgrade_Factor=0f;
 				Pizza_crust_Price = (int)Mathf.Ceil(Pizza_crust_Price + (Pizza_crust_Price * Upgrade_Factor));
 				break;
 			case 5:
-				b = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
-				if (b == 1) {
+				level = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
+				if (level == 1) {
 					Upgrade_Factor = 0.8f;
-				} else if (b == 2) {
+				} else if (level == 2) {
 					Upgrade_Factor = 0.7f;
-				} else if (b == 3) {
+				} else if (level == 3) {
 					Upgrade_Factor = 0.6f;
 				}else
 					Upgrade_Factor=0f;
 				Potato_Price = (int)Mathf.Ceil(Potato_Price + (Potato_Price * Upgrade_Factor));
 				break;
 			case 17:
-				b = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
-				if (b == 1) {
+				level = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
+				if (level == 1) {
 					Upgrade_Factor = 0.8f;
-				} else if (b == 2) {
+				} else if (level == 2) {
 					Upgrade_Factor = 0.7f;
-				} else if (b == 3) {
+				} else if (level == 3) {
 					Upgrade_Factor = 0.6f;
 				}else
 					Upgrade_Factor=0f;
 				Sausage_Price = (int)Mathf.Ceil(Sausage_Price + (Sausage_Price * Upgrade_Factor));
 				break;
 			case 20:
-				b = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
-				if (b == 1) {
+				level = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
+				if (level == 1) {
 					Upgrade_Factor = 0.8f;
-				} else if (b == 2) {
+				} else if (level == 2) {
 					Upgrade_Factor = 0.7f;
-				} else if (b == 3) {
+				} else if (level == 3) {
 					Upgrade_Factor = 0.6f;
 				}else
 					Upgrade_Factor=0f;
 				Spaghetti_Price = (int)Mathf.Ceil(Spaghetti_Price + (Spaghetti_Price * Upgrade_Factor));
 				break;
 			case 2:
-				b = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
-				if (b == 1) {
+				level = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
+				if (level == 1) {
 					Upgrade_Factor = 0.8f;
-				} else if (b == 2) {
+				} else if (level == 2) {
 					Upgrade_Factor = 0.7f;
-				} else if (b == 3) {
+				} else if (level == 3) {
 					Upgrade_Factor = 0.6f;
 				}else
 					Upgrade_Factor=0f;
 				Tomato_Price = (int)Mathf.Ceil(Tomato_Price + (Tomato_Price * Upgrade_Factor));
 				break;
 			case 21:
-				b = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
-				if (b == 1) {
+				level = gamedata.LoadFoodUpgrade_Level(mainmenu.FoodID_List [i].ToString ());
+				if (level == 1) {
 					Upgrade_Factor = 0.8f;
-				} else if (b == 2) {
+				} else if (level == 2) {
 					Upgrade_Factor = 0.7f;
-				} else if (b == 3) {
+				} else if (level == 3) {
 					Upgrade_Factor = 0.6f;
 				}else
 					Upgrade_Factor=0f;
@@ -623,51 +623,51 @@ public class Items_Price : MonoBehaviour {
 		switch (i) {
 
 		case 14:
-			int b = gamedata.LoadFoodUpgrade_Level(i.ToString ());
-			if (b == 1) {
+			int level = gamedata.LoadFoodUpgrade_Level(i.ToString ());
+			if (level == 1) {
 				Upgrade_Factor = 0.8f;
-			} else if (b == 2) {
+			} else if (level == 2) {
 				Upgrade_Factor = 0.7f;
-			} else if (b == 3) {
+			} else if (level == 3) {
 				Upgrade_Factor = 0.6f;
 			}else
 				Upgrade_Factor=0f;
 			Apple_Price = (int)Mathf.Ceil(Apple_Price + (Apple_Price * Upgrade_Factor));
 			break;
 		case 4:
-			b = gamedata.LoadFoodUpgrade_Level(i.ToString ());
-			if (b == 1) {
+			level = gamedata.LoadFoodUpgrade_Level(i.ToString ());
+			if (level == 1) {
 				Upgrade_Factor = 0.8f;
 
-			} else if (b == 2) {
+			} else if (level == 2) {
 				Upgrade_Factor = 0.7f;;
-			} else if (b == 3) {
+			} else if (level == 3) {
 				Upgrade_Factor = 0.6f;
 			}else
 				Upgrade_Factor=0f;
 			Bacon_Price = (int)Mathf.Ceil(Bacon_Price + (Bacon_Price * Upgrade_Factor));
 			break;
 		case 7:
-			b = gamedata.LoadFoodUpgrade_Level(i.ToString ());
-			if (b == 1) {
+			level = gamedata.LoadFoodUpgrade_Level(i.ToString ());
+			if (level == 1) {
 				Upgrade_Factor = 0.8f;
-			} else if (b == 2) {
+			} else if (level == 2) {
 				Upgrade_Factor = 0.7f;
-			} else if (b == 3) {
+			} else if (level == 3) {
 				Upgrade_Factor = 0.6f;
 			}else
 				Upgrade_Factor=0f;
 			Beef_Price = (int)Mathf.Ceil(Beef_Price + (Beef_Price * Upgrade_Factor));
 			break;
 		case 15:
-			b = gamedata.LoadFoodUpgrade_Level(i.ToString ());
-			if (b == 1) {
+			level = gamedata.LoadFoodUpgrade_Level(i.ToString ());
+			if (level == 1) {
 				Upgrade_Factor = 0.8f;
 
-			} else if (b == 2) {
+			} else if (level == 2) {
 				Upgrade_Factor = 0.7f;
 
-			} else if (b == 3) {
+			} else if (level == 3) {
 				Upgrade_Factor = 0.6f;
 
 			}else
@@ -675,14 +675,14 @@ public class Items_Price : MonoBehaviour {
 			Blueberry_Price = (int)Mathf.Ceil(Blueberry_Price + (Blueberry_Price * Upgrade_Factor));
 			break;
 		case 16:
-			b = gamedata.LoadFoodUpgrade_Level(i.ToString ());
-			if (b == 1) {
+			level = gamedata.LoadFoodUpgrade_Level(i.ToString ());
+			if (level == 1) {
 				Upgrade_Factor = 0.8f;
 
-			} else if (b == 2) {
+			} else if (level == 2) {
 				Upgrade_Factor = 0.7f;
 
-			} else if (b == 3) {
+			} else if (level == 3) {
 				Upgrade_Factor = 0.6f;
 
 			}else
@@ -690,158 +690,158 @@ public class Items_Price : MonoBehaviour {
 			Bnana_Price = (int)Mathf.Ceil(Bnana_Price + (Bnana_Price * Upgrade_Factor));
 			break;
 		case 10:
-			b = gamedata.LoadFoodUpgrade_Level(i.ToString ());
-			if (b == 1) {
+			level = gamedata.LoadFoodUpgrade_Level(i.ToString ());
+			if (level == 1) {
 				Upgrade_Factor = 0.8f;
-			} else if (b == 2) {
+			} else if (level == 2) {
 				Upgrade_Factor = 0.7f;
-			} else if (b == 3) {
+			} else if (level == 3) {
 				Upgrade_Factor = 0.6f;
 			}else
 				Upgrade_Factor=0f;
 			Bread_Price = (int)Mathf.Ceil(Bread_Price + (Bread_Price * Upgrade_Factor));
 			break;
 		case 8:
-			b = gamedata.LoadFoodUpgrade_Level(i.ToString ());
-			if (b == 1) {
+			level = gamedata.LoadFoodUpgrade_Level(i.ToString ());
+			if (level == 1) {
 				Upgrade_Factor = 0.8f;
-			} else if (b == 2) {
+			} else if (level == 2) {
 				Upgrade_Factor = 0.7f;
-			} else if (b == 3) {
+			} else if (level == 3) {
 				Upgrade_Factor = 0.6f;
 			}else
 				Upgrade_Factor=0f;
 			Bun_Price = (int)Mathf.Ceil(Bun_Price + (Bun_Price * Upgrade_Factor));
 			break;
 		case 19:
-			b = gamedata.LoadFoodUpgrade_Level(i.ToString ());
-			if (b == 1) {
+			level = gamedata.LoadFoodUpgrade_Level(i.ToString ());
+			if (level == 1) {
 				Upgrade_Factor = 0.8f;
-			} else if (b == 2) {
+			} else if (level == 2) {
 				Upgrade_Factor = 0.7f;
-			} else if (b == 3) {
+			} else if (level == 3) {
 				Upgrade_Factor = 0.6f;
 			}else
 				Upgrade_Factor=0f;
 			Cereals_Price = (int)Mathf.Ceil(Cereals_Price + (Cereals_Price * Upgrade_Factor));
 			break;
 		case 18:
-			b = gamedata.LoadFoodUpgrade_Level(i.ToString ());
-			if (b == 1) {
+			level = gamedata.LoadFoodUpgrade_Level(i.ToString ());
+			if (level == 1) {
 				Upgrade_Factor = 0.8f;
-			} else if (b == 2) {
+			} else if (level == 2) {
 				Upgrade_Factor = 0.7f;
-			} else if (b == 3) {
+			} else if (level == 3) {
 				Upgrade_Factor = 0.6f;
 			}else
 				Upgrade_Factor=0f;
 			Cheese_Price = (int)Mathf.Ceil(Cheese_Price + (Cheese_Price * Upgrade_Factor));
 			break;
 		case 29:
-			b = gamedata.LoadFoodUpgrade_Level(i.ToString ());
-			if (b == 1) {
+			level = gamedata.LoadFoodUpgrade_Level(i.ToString ());
+			if (level == 1) {
 				Upgrade_Factor = 0.8f;
-			} else if (b == 2) {
+			} else if (level == 2) {
 				Upgrade_Factor = 0.7f;
-			} else if (b == 3) {
+			} else if (level == 3) {
 				Upgrade_Factor = 0.6f;
 			}else
 				Upgrade_Factor=0f;
 			Donut_Price = (int)Mathf.Ceil(Donut_Price + (Donut_Price * Upgrade_Factor));
 			break;
 		case 3:
-			b = gamedata.LoadFoodUpgrade_Level(i.ToString ());
-			if (b == 1) {
+			level = gamedata.LoadFoodUpgrade_Level(i.ToString ());
+			if (level == 1) {
 				Upgrade_Factor = 0.8f;
-			} else if (b == 2) {
+			} else if (level == 2) {
 				Upgrade_Factor = 0.7f;
-			} else if (b == 3) {
+			} else if (level == 3) {
 				Upgrade_Factor = 0.6f;
 			}else
 				Upgrade_Factor=0f;
 			Egg_Price = (int)Mathf.Ceil(Egg_Price + (Egg_Price * Upgrade_Factor));
 			break;
 		case 9:
-			b = gamedata.LoadFoodUpgrade_Level(i.ToString ());
-			if (b == 1) {
+			level = gamedata.LoadFoodUpgrade_Level(i.ToString ());
+			if (level == 1) {
 				Upgrade_Factor = 0.8f;
-			} else if (b == 2) {
+			} else if (level == 2) {
 				Upgrade_Factor = 0.7f;
-			} else if (b == 3) {
+			} else if (level == 3) {
 				Upgrade_Factor = 0.6f;
 			}else
 				Upgrade_Factor=0f;
 			Flour_Price = (int)Mathf.Ceil(Flour_Price + (Flour_Price * Upgrade_Factor));
 			break;
 		case 24:
-			b = gamedata.LoadFoodUpgrade_Level(i.ToString ());
-			if (b == 1) {
+			level = gamedata.LoadFoodUpgrade_Level(i.ToString ());
+			if (level == 1) {
 				Upgrade_Factor = 0.8f;
-			} else if (b == 2) {
+			} else if (level == 2) {
 				Upgrade_Factor = 0.7f;
-			} else if (b == 3) {
+			} else if (level == 3) {
 				Upgrade_Factor = 0.6f;
 			}else
 				Upgrade_Factor=0f;
 			Grilled_bread_Price = (int)Mathf.Ceil(Grilled_bread_Price + (Grilled_bread_Price * Upgrade_Factor));
 			break;
 		case 1:
-			b = gamedata.LoadFoodUpgrade_Level(i.ToString ());
-			if (b == 1) {
+			level = gamedata.LoadFoodUpgrade_Level(i.ToString ());
+			if (level == 1) {
 				Upgrade_Factor = 0.8f;
-			} else if (b == 2) {
+			} else if (level == 2) {
 				Upgrade_Factor = 0.7f;
-			} else if (b == 3) {
+			} else if (level == 3) {
 				Upgrade_Factor = 0.6f;
 			}else
 				Upgrade_Factor=0f;
 			Lettuce_Price = (int)Mathf.Ceil(Lettuce_Price + (Lettuce_Price * Upgrade_Factor));
 			break;
 		case 11:
-			b = gamedata.LoadFoodUpgrade_Level(i.ToString ());
-			if (b == 1) {
+			level = gamedata.LoadFoodUpgrade_Level(i.ToString ());
+			if (level == 1) {
 				Upgrade_Factor = 0.8f;
-			} else if (b == 2) {
+			} else if (level == 2) {
 				Upgrade_Factor = 0.7f;
-			} else if (b == 3) {
+			} else if (level == 3) {
 				Upgrade_Factor = 0.6f;
 			}else
 				Upgrade_Factor=0f;
 			Meat_Price = (int)Mathf.Ceil(Meat_Price + (Meat_Price * Upgrade_Factor));
 			break;
 		case 13:
-			b = gamedata.LoadFoodUpgrade_Level(i.ToString ());
-			if (b == 1) {
+			level = gamedata.LoadFoodUpgrade_Level(i.ToString ());
+			if (level == 1) {
 				Upgrade_Factor = 0.8f;
-			} else if (b == 2) {
+			} else if (level == 2) {
 				Upgrade_Factor = 0.7f;
-			} else if (b == 3) {
+			} else if (level == 3) {
 				Upgrade_Factor = 0.6f;
 			}else
 				Upgrade_Factor=0f;
 			Milk_Price = (int)Mathf.Ceil(Milk_Price + (Milk_Price * Upgrade_Factor));
 			break;
 		case 22:
-			b = gamedata.LoadFoodUpgrade_Level(i.ToString ());
-			if (b == 1) {
+			level = gamedata.LoadFoodUpgrade_Level(i.ToString ());
+			if (level == 1) {
 				Upgrade_Factor = 0.8f;
-			} else if (b == 2) {
+			} else if (level == 2) {
 				Upgrade_Factor = 0.7f;
-			} else if (b == 3) {
+			} else if (level == 3) {
 				Upgrade_Factor = 0.6f;
 			}else
 				Upgrade_Factor=0f;
 			Mozzarella_Price = (int)Mathf.Ceil(Mozzarella_Price + (Mozzarella_Price * Upgrade_Factor));
 			break;
 		case 25:
-			b = gamedata.LoadFoodUpgrade_Level(i.ToString ());
-			if (b == 1) {
+			level = gamedata.LoadFoodUpgrade_Level(i.ToString ());
+			if (level == 1) {
 				Upgrade_Factor = 0.8f;
 
-			} else if (b == 2) {
+			} else if (level == 2) {
 				Upgrade_Factor = 0.7f;
 
-			} else if (b == 3) {
+			} else if (level == 3) {
 				Upgrade_Factor = 0.6f;
 
 			}else
@@ -849,108 +849,108 @@ public class Items_Price : MonoBehaviour {
 			Olive_Oil_Price = (int)Mathf.Ceil(Olive_Oil_Price + (Olive_Oil_Price * Upgrade_Factor));
 			break;
 		case 6:
-			b = gamedata.LoadFoodUpgrade_Level(i.ToString ());
-			if (b == 1) {
+			level = gamedata.LoadFoodUpgrade_Level(i.ToString ());
+			if (level == 1) {
 				Upgrade_Factor = 0.8f;
-			} else if (b == 2) {
+			} else if (level == 2) {
 				Upgrade_Factor = 0.7f;
-			} else if (b == 3) {
+			} else if (level == 3) {
 				Upgrade_Factor = 0.6f;
 			}else
 				Upgrade_Factor=0f;
 			Onion_Price = (int)Mathf.Ceil(Onion_Price + (Onion_Price * Upgrade_Factor));
 			break;
 		case 23:
-			b = gamedata.LoadFoodUpgrade_Level(i.ToString ());
-			if (b == 1) {
+			level = gamedata.LoadFoodUpgrade_Level(i.ToString ());
+			if (level == 1) {
 				Upgrade_Factor = 0.8f;
-			} else if (b == 2) {
+			} else if (level == 2) {
 				Upgrade_Factor = 0.7f;
-			} else if (b == 3) {
+			} else if (level == 3) {
 				Upgrade_Factor = 0.6f;
 			}else
 				Upgrade_Factor=0f;
 			Pasta_Price = (int)Mathf.Ceil(Pasta_Price + (Pasta_Price * Upgrade_Factor));
 			break;
 		case 26:
-			b = gamedata.LoadFoodUpgrade_Level(i.ToString ());
-			if (b == 1) {
+			level = gamedata.LoadFoodUpgrade_Level(i.ToString ());
+			if (level == 1) {
 				Upgrade_Factor = 0.8f;
-			} else if (b == 2) {
+			} else if (level == 2) {
 				Upgrade_Factor = 0.7f;
-			} else if (b == 3) {
+			} else if (level == 3) {
 				Upgrade_Factor = 0.6f;
 			}else
 				Upgrade_Factor=0f;
 			Pesto_Sauce_Price = (int)Mathf.Ceil(Pesto_Sauce_Price + (Pesto_Sauce_Price * Upgrade_Factor));
 			break;
 		case 27:
-			b = gamedata.LoadFoodUpgrade_Level(i.ToString ());
-			if (b == 1) {
+			level = gamedata.LoadFoodUpgrade_Level(i.ToString ());
+			if (level == 1) {
 				Upgrade_Factor = 0.8f;
-			} else if (b == 2) {
+			} else if (level == 2) {
 				Upgrade_Factor = 0.7f;
-			} else if (b == 3) {
+			} else if (level == 3) {
 				Upgrade_Factor = 0.6f;
 			}else
 				Upgrade_Factor=0f;
 			Pizza_crust_Price = (int)Mathf.Ceil(Pizza_crust_Price + (Pizza_crust_Price * Upgrade_Factor));
 			break;
 		case 5:
-			b = gamedata.LoadFoodUpgrade_Level(i.ToString ());
-			if (b == 1) {
+			level = gamedata.LoadFoodUpgrade_Level(i.ToString ());
+			if (level == 1) {
 				Upgrade_Factor = 0.8f;
-			} else if (b == 2) {
+			} else if (level == 2) {
 				Upgrade_Factor = 0.7f;
-			} else if (b == 3) {
+			} else if (level == 3) {
 				Upgrade_Factor = 0.6f;
 			}else
 				Upgrade_Factor=0f;
 			Potato_Price = (int)Mathf.Ceil(Potato_Price + (Potato_Price * Upgrade_Factor));
 			break;
 		case 17:
-			b = gamedata.LoadFoodUpgrade_Level(i.ToString ());
-			if (b == 1) {
+			level = gamedata.LoadFoodUpgrade_Level(i.ToString ());
+			if (level == 1) {
 				Upgrade_Factor = 0.8f;
-			} else if (b == 2) {
+			} else if (level == 2) {
 				Upgrade_Factor = 0.7f;
-			} else if (b == 3) {
+			} else if (level == 3) {
 				Upgrade_Factor = 0.6f;
 			}else
 				Upgrade_Factor=0f;
 			Sausage_Price = (int)Mathf.Ceil(Sausage_Price + (Sausage_Price * Upgrade_Factor));
 			break;
 		case 20:
-			b = gamedata.LoadFoodUpgrade_Level(i.ToString ());
-			if (b == 1) {
+			level = gamedata.LoadFoodUpgrade_Level(i.ToString ());
+			if (level == 1) {
 				Upgrade_Factor = 0.8f;
-			} else if (b == 2) {
+			} else if (level == 2) {
 				Upgrade_Factor = 0.7f;
-			} else if (b == 3) {
+			} else if (level == 3) {
 				Upgrade_Factor = 0.6f;
 			}else
 				Upgrade_Factor=0f;
 			Spaghetti_Price = (int)Mathf.Ceil(Spaghetti_Price + (Spaghetti_Price * Upgrade_Factor));
 			break;
 		case 2:
-			b = gamedata.LoadFoodUpgrade_Level(i.ToString ());
-			if (b == 1) {
+			level = gamedata.LoadFoodUpgrade_Level(i.ToString ());
+			if (level == 1) {
 				Upgrade_Factor = 0.8f;
-			} else if (b == 2) {
+			} else if (level == 2) {
 				Upgrade_Factor = 0.7f;
-			} else if (b == 3) {
+			} else if (level == 3) {
 				Upgrade_Factor = 0.6f;
 			}else
 				Upgrade_Factor=0f;
 			Tomato_Price = (int)Mathf.Ceil(Tomato_Price + (Tomato_Price * Upgrade_Factor));
 			break;
 		case 21:
-			b = gamedata.LoadFoodUpgrade_Level(i.ToString ());
-			if (b == 1) {
+			level = gamedata.LoadFoodUpgrade_Level(i.ToString ());
+			if (level == 1) {
 				Upgrade_Factor = 0.8f;
-			} else if (b == 2) {
+			} else if (level == 2) {
 				Upgrade_Factor = 0.7f;
-			} else if (b == 3) {
+			} else if (level == 3) {
 				Upgrade_Factor = 0.6f;
 			}else
 				Upgrade_Factor=0f;

@@ -2027,9 +2027,8 @@ public class MachinePurchased : MonoBehaviour
                     {
                         TotalCards = TotalCards - AddCards;
                         gamedata.SaveInstantServeCards(TotalCards);
-                        int V = 1;
                         int Value = gamedata.LoadInstantServe();
-                        Value = Value + V;
+                        Value = Value + 1;
                         BoosterProductAdd();
                         gamedata.SaveInstantServe(Value);
                         totalCard_Text.GetComponent<Text>().text = TotalCards.ToString();
@@ -2038,9 +2037,8 @@ public class MachinePurchased : MonoBehaviour
                     {
                         TotalCards = TotalCards - AddCards;
                         gamedata.SaveNeverBurnCards(TotalCards);
-                        int V = 1;
                         int Value = gamedata.LoadNeverBurn();
-                        Value = Value + V;
+                        Value = Value + 1;
                         BoosterProductAdd();
                         gamedata.SaveNeverBurn(Value);
                         totalCard_Text.GetComponent<Text>().text = TotalCards.ToString();
@@ -2049,9 +2047,8 @@ public class MachinePurchased : MonoBehaviour
                     {
                         TotalCards = TotalCards - AddCards;
                         gamedata.SaveFastCookingCards(TotalCards);
-                        int V = 1;
                         int Value = gamedata.LoadFastCooking();
-                        Value = Value + V;
+                        Value = Value + 1;
                         BoosterProductAdd();
                         gamedata.SaveFastCooking(Value);
                         totalCard_Text.GetComponent<Text>().text = TotalCards.ToString();
@@ -2060,10 +2057,9 @@ public class MachinePurchased : MonoBehaviour
                     {
                         TotalCards = TotalCards - AddCards;
                         gamedata.SaveDoubleProfitCards(TotalCards);
-                        int V = 1;
                         BoosterProductAdd();
                         int Value = gamedata.LoadDoubleProfit();
-                        Value = Value + V;
+                        Value = Value + 1;
                         gamedata.SaveDoubleProfit(Value);
                         totalCard_Text.GetComponent<Text>().text = TotalCards.ToString();
                     }
@@ -2078,9 +2074,8 @@ public class MachinePurchased : MonoBehaviour
                 {
                     TotalCards = TotalCards - AddCards;
                     gamedata.SaveCards(Item_ID.ToString(), TotalCards);
-                    int V = 1;
                     int Value = gamedata.LoadPrimium(Item_ID.ToString());
-                    Value = Value + V;
+                    Value = Value + 1;
                     gamedata.SavePrimium(Item_ID.ToString(), Value);
                     PremimumProductAdd();
                     totalCard_Text.GetComponent<Text>().text = TotalCards.ToString();
