@@ -22,7 +22,7 @@ public class PickItem : MonoBehaviour {
     {
         pc.ServePos.Add(GameObject.Find("ServePositions/pos_6").gameObject);
         pc.isclick = true;
-        switch (gameObject.name.ToString())
+        switch (gameObject.name)
         {
             case "egg":
                 pc.WhichItemClickID = 1;
