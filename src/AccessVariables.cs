@@ -53,7 +53,8 @@ public class AccessVariables : MonoBehaviour
     public const int Apple = 14;
     public const int Blueberry = 15;
     /// <summary>
-    /// Also an order code in cases 72 and 73. SetItemPrice keys its dict_Cost entry as "16".
+    /// Bnana, 16, is also added to No_Of_Orders as an order code in cases 72 and 73. SetItemPrice
+    /// keys its dict_Cost entry as "16".
     /// </summary>
     public const int Bnana = 16;
     public const int Sausage = 17;
